@@ -178,6 +178,118 @@ public sealed partial class protoMsgSerializer:TypeModel {
     return instance;
   }
   /// <summary>
+  /// Writes a GCPushNpcMove in the layout its Read above expects, field numbers 1 to 17. Every field
+  /// is skipped at zero or false, so a reader keeps its default for it.
+  /// </summary>
+  private static void Write(PlayerMessage.GCPushNpcMove instance, ProtoBuf.ProtoWriter dest) {
+    if ((object)instance.GetType() != (object)typeof(PlayerMessage.GCPushNpcMove)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCPushNpcMove), instance.GetType());
+    }
+    long num = instance.npcId;
+    if (num != 0L)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+    }
+    int num2 = instance.unitId;
+    if (num2 != 0)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+    }
+    int num3 = instance.linkId;
+    if (num3 != 0)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+    }
+    int num4 = instance.floorId;
+    if (num4 != 0)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+    }
+    float num5 = instance.curPosX;
+    if (num5 != 0f)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(num5, dest);
+    }
+    float num6 = instance.curPosY;
+    if (num6 != 0f)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(num6, dest);
+    }
+    float num7 = instance.curPosZ;
+    if (num7 != 0f)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(num7, dest);
+    }
+    bool num8 = instance.isMoving;
+    if (num8)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(num8, dest);
+    }
+    float num9 = instance.moveDirection;
+    if (num9 != 0f)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(num9, dest);
+    }
+    float num10 = instance.faceDirection;
+    if (num10 != 0f)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(num10, dest);
+    }
+    float num11 = instance.targetPosX;
+    if (num11 != 0f)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Fixed32, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(num11, dest);
+    }
+    float num12 = instance.targetPosY;
+    if (num12 != 0f)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Fixed32, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(num12, dest);
+    }
+    float num13 = instance.targetPosZ;
+    if (num13 != 0f)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Fixed32, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(num13, dest);
+    }
+    float num14 = instance.velocityCoefficient;
+    if (num14 != 0f)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Fixed32, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(num14, dest);
+    }
+    float num15 = instance.velocity;
+    if (num15 != 0f)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Fixed32, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(num15, dest);
+    }
+    int num16 = instance.moveMode;
+    if (num16 != 0)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num16, dest);
+    }
+    long num17 = instance.serverTime;
+    if (num17 != 0L)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(num17, dest);
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+  }
+  /// <summary>
   /// Writes a GCPushNpcSkill. Only the exact type is accepted; a subclass throws, because its extra
   /// members would have no field numbers here and would be silently lost.
   /// </summary>

@@ -3,6 +3,30 @@ using ProtoBuf.Meta;
 
 sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
+    /// Writes a BulluteInfo in the layout its Read below expects: templateID in field 1 and num in
+    /// field 2, each skipped at zero, followed by any preserved unknown fields.
+    /// </summary>
+    private static void Write(InnerMessage.BulluteInfo instance, ProtoBuf.ProtoWriter dest)
+    {
+        // if not the exact type, all bets are off
+        if(instance.GetType() != typeof(InnerMessage.BulluteInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InnerMessage.BulluteInfo), instance.GetType());
+        {
+            int val = (int)instance.templateID;
+            if (val != default(int)) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+        }
+        {
+            int val = (int)instance.num;
+            if (val != default(int)) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+    }
+    /// <summary>
     /// Reads one BulluteInfo from the current message or sub-message. A non-null instance is merged
     /// into, and fields absent from the stream keep their existing values. The instance is only
     /// created when the first field arrives, or after the loop if none did, so an empty payload
@@ -54,7 +78,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             // packetId of 0 therefore round-trips as 0 but costs no bytes.
             int val = (int)instance.packetId;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -104,21 +128,21 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         {
             int val = (int)instance.doorId;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
             int val = (int)instance.floor;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
             int val = (int)instance.state;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -210,14 +234,14 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             // bytes.
             long val = (long)instance.guid;
             if (val != default(long)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         {
             int val = (int)instance.templateId;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -247,7 +271,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             // type value of 0 cannot be distinguished from an unset field.
             int val = (int)instance.type;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -303,21 +327,21 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         {
             int val = (int)instance.type;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
             int val = (int)instance.templateID;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
             int val = (int)instance.num;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -326,14 +350,14 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             // for example 300 takes 2 bytes.
             long val = (long)instance.playerID;
             if (val != default(long)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         {
             int val = (int)instance.trapId;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -381,14 +405,14 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             // because the wire form holds no type name.
             long val = (long)instance.guid;
             if (val != default(long)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         {
             int val = (int)instance.fashionID;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -397,7 +421,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             // therefore keeps its old count instead of resetting it to zero.
             int val = (int)instance.fashionCount;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -437,14 +461,14 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             // would make older readers file them under extension data.
             int val = (int)instance.floor;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
             int val = (int)instance.num;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -534,14 +558,14 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         {
             long val = (long)instance.playerId;
             if (val != default(long)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         {
             int val = (int)instance.level;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -557,14 +581,14 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         {
             int val = (int)instance.headPhoto;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
             int val = (int)instance.sex;
             if (val != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -573,7 +597,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             // and is never written.
             bool val = (bool)instance.vip;
             if (val != default(bool)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -582,7 +606,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             // value of 0 is not sent.
             long val = (long)instance.loginTime;
             if (val != default(long)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }

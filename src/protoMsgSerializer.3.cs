@@ -116,7 +116,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     // A zero type is not written. A reader cannot tell it apart from a missing field.
     if (num != default(int))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt32( num,  dest);
     }
 
@@ -193,7 +193,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     int num =  value.packetId;
     if (num != default(int))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt32( num,  dest);
     }
 
@@ -263,7 +263,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     long num1 =  value.guid;
     if (num1 != default(long))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
       // Int64 is written as a plain varint, so size depends on magnitude. For example, 300 takes 2
       // bytes, and any negative guid takes 10 bytes.
       ProtoBuf.ProtoWriter.WriteInt64( num1,  dest);
@@ -272,7 +272,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     int num2 =  value.goodsId;
     if (num2 != default(int))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant,  dest);
       // A negative Int32 is sign-extended to 64 bits on the wire and also takes 10 bytes.
       ProtoBuf.ProtoWriter.WriteInt32( num2,  dest);
     }
@@ -280,7 +280,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     int num3 =  value.num;
     if (num3 != default(int))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt32( num3,  dest);
     }
 
@@ -345,21 +345,21 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     long num1 =  value.guid;
     if (num1 != default(long))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt64( num1,  dest);
     }
 
     long num2 =  value.playerId;
     if (num2 != default(long))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt64( num2,  dest);
     }
 
     int num3 =  value.configId;
     if (num3 != default(int))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt32( num3,  dest);
     }
 
@@ -483,14 +483,14 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     int num1 =  value.guideMarkId;
     if (num1 != default(int))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt32( num1,  dest);
     }
 
     int num2 =  value.status;
     if (num2 != default(int))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt32( num2,  dest);
     }
 
@@ -548,14 +548,14 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     long num1 =  value.id;
     if (num1 != default(long))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt64( num1,  dest);
     }
 
     int num2 =  value.type;
     if (num2 != default(int))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt32( num2,  dest);
     }
 
@@ -605,21 +605,21 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     long num3 =  value.createTime;
     if (num3 != default(long))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt64( num3,  dest);
     }
 
     long num4 =  value.expireTime;
     if (num4 != default(long))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt64( num4,  dest);
     }
 
     int num5 =  value.status;
     if (num5 != default(int))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt32( num5,  dest);
     }
 
@@ -739,26 +739,26 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     long num1 =  value.npcId;
 
     // npcId is sent even when it is 0, so the field is always present on the wire.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,  dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
     ProtoBuf.ProtoWriter.WriteInt64( num1,  dest);
     int num2 =  value.unitId;
     if (num2 != default(int))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt32( num2,  dest);
     }
 
     int num3 =  value.linkId;
     if (num3 != default(int))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt32( num3,  dest);
     }
 
     int num4 =  value.floorId;
     if (num4 != default(int))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt32( num4,  dest);
     }
 
@@ -779,7 +779,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     bool flag =  value.isMoving;
 
     // isMoving is written even when false, as a single varint byte of 0.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint,  dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant,  dest);
     ProtoBuf.ProtoWriter.WriteBoolean( flag,  dest);
     float num8 =  value.moveDirection;
     // The float comparison treats -0.0 as equal to 0, so a negative zero is skipped and reads back
@@ -839,7 +839,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     int num15 =  value.moveMode;
     if (num15 != default(int))
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint,  dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant,  dest);
       ProtoBuf.ProtoWriter.WriteInt32( num15,  dest);
     }
 

@@ -14,14 +14,14 @@ public sealed partial class protoMsgSerializer : TypeModel
   // current value in place. When merging into an existing instance, a zero result therefore cannot
   // overwrite a nonzero one.
   if (result != 0) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    // A negative int32 is sign-extended and written as a ten-byte varint.
    ProtoWriter.WriteInt32(result, writer);
   } else {
   }
   int errorCode = message.errorCode;
   if (errorCode != 0) {
-   ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
    ProtoWriter.WriteInt32(errorCode, writer);
   } else {
   }
@@ -32,7 +32,7 @@ public sealed partial class protoMsgSerializer : TypeModel
    // Each id gets its own header, so the ids are written unpacked. For example, ids 5 and 7 become
    // 18 05 18 07, where 0x18 is (3 << 3) | Varint. An empty or null list writes nothing.
    foreach (long id in list) {
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     // A negative id still takes the full ten varint bytes, because WriteInt64 applies no zigzag
     // encoding.
     ProtoWriter.WriteInt64(id, writer);
@@ -100,7 +100,7 @@ public sealed partial class protoMsgSerializer : TypeModel
      // Inside the packed block, HasSubValue reads varints until the block's length is used up.
      // Example: 1A 02 05 07 gives the ids 5 and 7.
      SubItemToken token = ProtoReader.StartSubItem(reader);
-     while (ProtoReader.HasSubValue(WireType.Varint, reader))
+     while (ProtoReader.HasSubValue(WireType.Variant, reader))
       ids.Add(reader.ReadInt64());
      ProtoReader.EndSubItem(token, reader);
     }
@@ -131,14 +131,14 @@ public sealed partial class protoMsgSerializer : TypeModel
   long playerId = message.playerId;
   // Zero player ids are omitted, so zero cannot be sent as a real id.
   if (playerId != 0L) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt64(playerId, writer);
   } else {
   }
   bool result = message.result;
   // False is the default and is not written. Only true produces field 2.
   if (result) {
-   ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
    ProtoWriter.WriteBoolean(result, writer);
   } else {
   }
@@ -194,7 +194,7 @@ public sealed partial class protoMsgSerializer : TypeModel
   // Field 1 is written only when b is true.
   bool allow = message.b;
   if (allow) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteBoolean(allow, writer);
   } else {
   }
@@ -284,7 +284,7 @@ public sealed partial class protoMsgSerializer : TypeModel
    TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.CGChangeTeamType), message.GetType());
   int type = message.type;
   if (type != 0) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt32(type, writer);
   } else {
   }
@@ -326,14 +326,14 @@ public sealed partial class protoMsgSerializer : TypeModel
    TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.CGCreateMultiplayerBattle), message.GetType());
   int type = message.type;
   if (type != 0) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt32(type, writer);
   } else {
   }
   // sceneLinkedId is field 2. A zero here is skipped just like type.
   int sceneLinkedId = message.sceneLinkedId;
   if (sceneLinkedId != 0) {
-   ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
    ProtoWriter.WriteInt32(sceneLinkedId, writer);
   } else {
   }
@@ -386,7 +386,7 @@ public sealed partial class protoMsgSerializer : TypeModel
    TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.CGDelFriend), message.GetType());
   long playerId = message.playerId;
   if (playerId != 0L) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt64(playerId, writer);
   } else {
   }
@@ -428,7 +428,7 @@ public sealed partial class protoMsgSerializer : TypeModel
    TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.CGFriendAccept), message.GetType());
   long playerId = message.playerId;
   if (playerId != 0L) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt64(playerId, writer);
   } else {
   }
@@ -436,7 +436,7 @@ public sealed partial class protoMsgSerializer : TypeModel
   // when playerId is zero.
   int type = message.type;
   if (type != 0) {
-   ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
    ProtoWriter.WriteInt32(type, writer);
   } else {
   }
@@ -490,7 +490,7 @@ public sealed partial class protoMsgSerializer : TypeModel
    TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.CGFriendAcceptAll), message.GetType());
   int type = message.type;
   if (type != 0) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt32(type, writer);
   } else {
   }
@@ -531,7 +531,7 @@ public sealed partial class protoMsgSerializer : TypeModel
    TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.CGFriendApply), message.GetType());
   long playerId = message.playerId;
   if (playerId != 0L) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt64(playerId, writer);
   } else {
   }
@@ -602,7 +602,7 @@ public sealed partial class protoMsgSerializer : TypeModel
    TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.CGGetFriendDetailedInfo), message.GetType());
   long playerId = message.playerId;
   if (playerId != 0L) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt64(playerId, writer);
   } else {
   }
@@ -698,14 +698,14 @@ public sealed partial class protoMsgSerializer : TypeModel
    TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.CGInviteMultiBattle), message.GetType());
   long playerId = message.playerId;
   if (playerId != 0L) {
-   ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
    ProtoWriter.WriteInt64(playerId, writer);
   } else {
   }
   // teamId is field 2 and is independent of playerId. Either one may be omitted when zero.
   long teamId = message.teamId;
   if (teamId != 0L) {
-   ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+   ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
    ProtoWriter.WriteInt64(teamId, writer);
   } else {
   }

@@ -47,12 +47,12 @@ public sealed partial class protoMsgSerializer : TypeModel {
         if (playerId != 0L) {
             // The header for field 1 as a varint is (1 << 3) | 0 = 0x08. For example, playerId 300
             // is encoded as the bytes 08 AC 02.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         int type = message.type;
         if (type != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // A negative int32 is sign-extended and takes ten bytes on the wire, while a small
             // positive type such as 3 takes one byte after the 0x10 header.
             ProtoWriter.WriteInt32(type, writer);
@@ -113,12 +113,12 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         long playerId = message.playerId;
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         int type = message.type;
         if (type != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -174,7 +174,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         long playerId = message.playerId;
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -221,7 +221,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         long playerId = message.playerId;
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -264,7 +264,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         int sex = message.sex;
         if (sex != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sex, writer);
         }
         string name = message.name;
@@ -330,7 +330,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         long playerId = message.playerID;
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         string msg = message.msg;
@@ -393,7 +393,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         long playerId = message.playerID;
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -435,24 +435,24 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         int result = message.result;
         if (result != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(result, writer);
         }
         long playerId = message.playerId;
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         int errorCode = message.errorCode;
         if (errorCode != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(errorCode, writer);
         }
         bool accept = message.accept;
         // accept is written only when true. A false value costs no bytes and, on read, leaves
         // accept at whatever the target instance already holds.
         if (accept) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             // WriteBoolean emits a one-byte varint of 1 after the header (4 << 3) | 0 = 0x20, so
             // true encodes as 20 01.
             ProtoWriter.WriteBoolean(accept, writer);
@@ -532,7 +532,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         int result = message.result;
         if (result != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(result, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -578,7 +578,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         long playerId = message.playerID;
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -624,7 +624,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         long playerId = message.playerID;
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -666,7 +666,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         int autoAdditional = message.autoAdditional;
         if (autoAdditional != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(autoAdditional, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -708,17 +708,17 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         int result = message.result;
         if (result != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(result, writer);
         }
         int errorCode = message.errorCode;
         if (errorCode != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(errorCode, writer);
         }
         int autoAdditional = message.autoAdditional;
         if (autoAdditional != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(autoAdditional, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);

@@ -16,7 +16,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         if (result != 0) {
             // The header byte is (field << 3) | wire type, here (1 << 3) | 0 = 0x08. Field numbers
             // are the wire contract with the peer and must not be renumbered.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // A negative Int32 is sign-extended to 64 bits on the wire, so -1 costs ten bytes
             // rather than four.
             ProtoWriter.WriteInt32(result, writer);
@@ -25,12 +25,12 @@ public sealed partial class protoMsgSerializer : TypeModel {
         // A zero id cannot be told apart from an absent one. Read then leaves playerId at whatever
         // the constructor set.
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         Int32 type = message.type;
         if (type != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
         }
         // Unknown fields collected by Read are written back after the known ones. A message passed
@@ -99,7 +99,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         if ((Object)message.GetType() != typeof(MultiplayerMessage.GCMultiBattleMatchResult)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCMultiBattleMatchResult), message.GetType());
         Int32 result = message.result;
         if (result != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(result, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -140,17 +140,17 @@ public sealed partial class protoMsgSerializer : TypeModel {
         if ((Object)message.GetType() != typeof(MultiplayerMessage.GCMultiBattleReadyResult)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCMultiBattleReadyResult), message.GetType());
         Int32 result = message.result;
         if (result != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(result, writer);
         }
         Int64 playerId = message.playerId;
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         Int32 type = message.type;
         if (type != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -204,7 +204,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         if ((Object)message.GetType() != typeof(MultiplayerMessage.GCPushAcceptMultiBattleInvite)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushAcceptMultiBattleInvite), message.GetType());
         Int64 playerId = message.playerId;
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         String playerName = message.playerName;
@@ -220,7 +220,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         // Only true is written, since false is the omitted default. When present it encodes as
         // 0x18 0x01.
         if (result) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(result, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -276,7 +276,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         if ((Object)message.GetType() != typeof(MultiplayerMessage.GCPushBeRemoveFriend)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushBeRemoveFriend), message.GetType());
         Int64 playerId = message.playerId;
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -317,7 +317,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         if ((Object)message.GetType() != typeof(MultiplayerMessage.GCPushChangeTeamType)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushChangeTeamType), message.GetType());
         Int32 type = message.type;
         if (type != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -366,12 +366,12 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         Int32 chickenNum = message.chickenNum;
         if (chickenNum != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(chickenNum, writer);
         }
         Int32 battleNum = message.battleNum;
         if (battleNum != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(battleNum, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -490,7 +490,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         if ((Object)message.GetType() != typeof(MultiplayerMessage.GCPushInviteMultiBattle)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushInviteMultiBattle), message.GetType());
         Int64 playerId = message.playerId;
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         String playerName = message.playerName;
@@ -500,12 +500,12 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         Int32 time = message.time;
         if (time != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(time, writer);
         }
         Int32 type = message.type;
         if (type != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -572,7 +572,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         if ((Object)message.GetType() != typeof(MultiplayerMessage.GCPushMemberChange)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushMemberChange), message.GetType());
         Int32 type = message.type;
         if (type != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
         }
         List<InnerMessage.FriendInfo> memberInfo = message.memberInfo;

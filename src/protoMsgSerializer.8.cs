@@ -710,4 +710,35 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
+
+    private static MultiplayerMessage.GCPushTeamTypeChange Read(MultiplayerMessage.GCPushTeamTypeChange obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new MultiplayerMessage.GCPushTeamTypeChange();
+                ProtoReader.NoteObject(obj, reader);
+            }
+            switch (field)
+            {
+                case 1:
+                    obj.teamID = reader.ReadInt64();
+                    break;
+                case 2:
+                    obj.type = reader.ReadInt32();
+                    break;
+                default:
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new MultiplayerMessage.GCPushTeamTypeChange();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
 }

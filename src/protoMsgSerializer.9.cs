@@ -97,6 +97,36 @@ public sealed partial class protoMsgSerializer : TypeModel
     }
 
     /// <summary>
+    /// Writes a RechargeActiveMessage with the layout its Read above expects: totalRecharge as a
+    /// float in field 1, and each target as its own length-delimited field 2.
+    /// </summary>
+    private static void Write(RechargeActiveMessage obj, ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(RechargeActiveMessage))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(RechargeActiveMessage), obj.GetType());
+        }
+        var num = obj.totalRecharge;
+        if (!(num == 0.0f))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(num, dest);
+        }
+        var list = obj.targetList;
+        if (list != null)
+        {
+            foreach (var target in list)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(target, dest);
+                Write(target, dest);
+                ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
     /// Writes one reward target. Zero and empty values are skipped, so a reader cannot tell a zero
     /// from an absent field. Both come back as the type's default.
     /// </summary>
@@ -1110,5 +1140,41 @@ public sealed partial class protoMsgSerializer : TypeModel
         }
         // Any unknown fields kept on the object are written after id and clientTime.
         ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads a ping request written by the Write above: id from tag 1 and clientTime from tag 2.
+    /// </summary>
+    private static PlayerMessage.CGCalculatePing Read(PlayerMessage.CGCalculatePing obj, ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                PlayerMessage.CGCalculatePing calculatePing;
+                ProtoReader.NoteObject(calculatePing = new PlayerMessage.CGCalculatePing(), source);
+                obj = calculatePing;
+            }
+            switch (fieldNumber)
+            {
+                case 1:
+                    obj.id = source.ReadInt32();
+                    break;
+                case 2:
+                    obj.clientTime = source.ReadInt64();
+                    break;
+                default:
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+        {
+            PlayerMessage.CGCalculatePing calculatePing;
+            ProtoReader.NoteObject(calculatePing = new PlayerMessage.CGCalculatePing(), source);
+            obj = calculatePing;
+        }
+        return obj;
     }
 }

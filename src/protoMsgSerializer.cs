@@ -432,4 +432,31 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         }
         return message;
     }
+    /// <summary>
+    /// The same form for every message type whose layout is not in this source: its whole payload
+    /// is kept as extension data, so it survives a read and a write unchanged. Types with routines
+    /// of their own take those overloads instead.
+    /// </summary>
+    private static void Write<T>(T message, ProtoBuf.ProtoWriter writer) where T : ProtoBuf.IExtensible {
+        if (message.GetType() != typeof(T)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(T), message.GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+    }
+    private static T Read<T>(T message, ProtoBuf.ProtoReader reader) where T : class, ProtoBuf.IExtensible, new() {
+        while (reader.ReadFieldHeader() > 0) {
+            if (message == null) {
+                T created = new T();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                message = created;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if (message == null) {
+            T created = new T();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            message = created;
+        }
+        return message;
+    }
 }

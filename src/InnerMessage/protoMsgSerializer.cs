@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Runtime.CompilerServices;
-using Communication;
 using InnerMessage;
     
-namespace InnerMessage {
   public sealed partial class protoMsgSerializer : 
           TypeModel
   {
@@ -239,14 +237,14 @@ namespace InnerMessage {
       // takes the full 10.
       if (val_1 != default(long))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(val_1, writer);
       }
       
       int val_2 = ((global::InnerMessage.PlayerInfo)obj).level;
       if (val_2 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_2, writer);
       }
       
@@ -325,70 +323,70 @@ namespace InnerMessage {
       int val_9 = ((global::InnerMessage.PlayerInfo)obj).roleId;
       if (val_9 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_9, writer);
       }
       
       int val_10 = ((global::InnerMessage.PlayerInfo)obj).floor;
       if (val_10 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_10, writer);
       }
       
       int val_11 = ((global::InnerMessage.PlayerInfo)obj).glove;
       if (val_11 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_11, writer);
       }
       
       int val_12 = ((global::InnerMessage.PlayerInfo)obj).shoes;
       if (val_12 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_12, writer);
       }
       
       int val_13 = ((global::InnerMessage.PlayerInfo)obj).coat;
       if (val_13 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_13, writer);
       }
       
       int val_14 = ((global::InnerMessage.PlayerInfo)obj).trousers;
       if (val_14 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_14, writer);
       }
       
       int val_15 = ((global::InnerMessage.PlayerInfo)obj).belt;
       if (val_15 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_15, writer);
       }
       
       int val_16 = ((global::InnerMessage.PlayerInfo)obj).glasses;
       if (val_16 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_16, writer);
       }
       
       int val_17 = ((global::InnerMessage.PlayerInfo)obj).hat;
       if (val_17 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_17, writer);
       }
       
       int val_18 = ((global::InnerMessage.PlayerInfo)obj).tattoo;
       if (val_18 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_18, writer);
       }
       
@@ -413,7 +411,7 @@ namespace InnerMessage {
       int val_20 = ((global::InnerMessage.PlayerInfo)obj).survivalState;
       if (val_20 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_20, writer);
       }
       
@@ -759,63 +757,63 @@ namespace InnerMessage {
       // Zero values are skipped, as they are in PlayerInfo.
       if (val_1 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_1, writer);
       }
       
       int val_2 = ((global::InnerMessage.PlayerModelInfo)obj).glove;
       if (val_2 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_2, writer);
       }
       
       int val_3 = ((global::InnerMessage.PlayerModelInfo)obj).shoes;
       if (val_3 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_3, writer);
       }
       
       int val_4 = ((global::InnerMessage.PlayerModelInfo)obj).coat;
       if (val_4 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_4, writer);
       }
       
       int val_5 = ((global::InnerMessage.PlayerModelInfo)obj).trousers;
       if (val_5 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_5, writer);
       }
       
       int val_6 = ((global::InnerMessage.PlayerModelInfo)obj).belt;
       if (val_6 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_6, writer);
       }
       
       int val_7 = ((global::InnerMessage.PlayerModelInfo)obj).glasses;
       if (val_7 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_7, writer);
       }
       
       int val_8 = ((global::InnerMessage.PlayerModelInfo)obj).hat;
       if (val_8 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_8, writer);
       }
       
       int val_9 = ((global::InnerMessage.PlayerModelInfo)obj).tattoo;
       if (val_9 != default(int))
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val_9, writer);
       }
       
@@ -824,7 +822,7 @@ namespace InnerMessage {
       long val_10 = ((global::InnerMessage.PlayerModelInfo)obj).playerId;
       if (val_10 != default(long))
       {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt64(val_10, writer);
       }
       
@@ -1047,4 +1045,3 @@ namespace InnerMessage {
   
   }
   
-}

@@ -680,8 +680,6 @@ public sealed partial class protoMsgSerializer:TypeModel {
         // An existing playerInfo is passed in so a repeated field 1 merges into the same object
         // instead of replacing it.
         InnerMessage.PlayerInfo existing = instance.playerInfo;
-        // Unlike the other cases, this one does not create instance when it is null before it
-        // reads instance.playerInfo.
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(_source);
         InnerMessage.PlayerInfo readInfo = Read(existing, _source);
         ProtoBuf.ProtoReader.EndSubItem(token, _source);

@@ -215,9 +215,9 @@ using InnerMessage;
       {
         return obj;
       }
-      var tmp2 = new global::InnerMessage.NpcMapInfo();
-      ProtoReader.NoteObject(tmp2, reader);
-      return tmp2;
+      var created = new global::InnerMessage.NpcMapInfo();
+      ProtoReader.NoteObject(created, reader);
+      return created;
     }
 
     /// <summary>
@@ -232,187 +232,175 @@ using InnerMessage;
       // written with its extra members silently dropped.
       if (writeType != (typeof(global::InnerMessage.PlayerInfo))) TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.PlayerInfo), writeType);
       
-      long val_1 = ((global::InnerMessage.PlayerInfo)obj).playerID;
+      long playerID = obj.playerID;
       // int64 varints take 1 to 10 bytes. For example, 300 takes 2 bytes, and any negative id
       // takes the full 10.
-      if (val_1 != default(long))
+      if (playerID != default(long))
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(val_1, writer);
+        ProtoWriter.WriteInt64(playerID, writer);
       }
       
-      int val_2 = ((global::InnerMessage.PlayerInfo)obj).level;
-      if (val_2 != default(int))
+      int level = obj.level;
+      if (level != default(int))
       {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_2, writer);
+        ProtoWriter.WriteInt32(level, writer);
       }
       
-      string val_3 = ((global::InnerMessage.PlayerInfo)obj).name;
+      string name = obj.name;
       // A null name and an empty name both produce no field, so the two cannot be told apart after
       // a round trip.
-      if (val_3 != null && val_3 != "")
+      if (name != null && name != "")
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        ProtoWriter.WriteString(val_3, writer);
+        ProtoWriter.WriteString(name, writer);
       }
       
-      global::InnerMessage.Vector3Info val_4 = ((global::InnerMessage.PlayerInfo)obj).pos;
+      global::InnerMessage.Vector3Info pos = obj.pos;
       // A null sub-message writes nothing. StartSubItem and EndSubItem wrap the nested Write so
       // the reader gets a length prefix and can find where it ends.
-      if (val_4 != null)
+      if (pos != null)
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-        var token = ProtoWriter.StartSubItem(val_4, writer);
-        Write(val_4, writer);
+        var token = ProtoWriter.StartSubItem(pos, writer);
+        Write(pos, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       
-      global::InnerMessage.Vector3Info val_5 = ((global::InnerMessage.PlayerInfo)obj).direction;
-      if (val_5 != null)
+      global::InnerMessage.Vector3Info direction = obj.direction;
+      if (direction != null)
       {
         ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-        var token = ProtoWriter.StartSubItem(val_5, writer);
-        Write(val_5, writer);
+        var token = ProtoWriter.StartSubItem(direction, writer);
+        Write(direction, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       
-      System.Collections.Generic.List<global::InnerMessage.WeaponInfo> list_1 = ((global::InnerMessage.PlayerInfo)obj).weapons;
+      System.Collections.Generic.List<global::InnerMessage.WeaponInfo> weapons = obj.weapons;
       // Each list element is written with its own field-6 header. A null list and an empty list
       // both write nothing, and the order of the elements is preserved.
-      if (list_1 != null)
+      if (weapons != null)
       {
-        var list = list_1;
+        foreach(global::InnerMessage.WeaponInfo weapon in weapons)
         {
-          System.Collections.Generic.List<global::InnerMessage.WeaponInfo> listCopy_1 = list;
-          foreach(global::InnerMessage.WeaponInfo item_1 in listCopy_1)
-          {
-            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-            var token = ProtoWriter.StartSubItem(item_1, writer);
-            Write(item_1, writer);
-            ProtoWriter.EndSubItem(token, writer);
-          }
+          ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+          var token = ProtoWriter.StartSubItem(weapon, writer);
+          Write(weapon, writer);
+          ProtoWriter.EndSubItem(token, writer);
         }
       }
       
-      System.Collections.Generic.List<global::InnerMessage.BulluteInfo> list_2 = ((global::InnerMessage.PlayerInfo)obj).bulluteInfos;
-      if (list_2 != null)
+      System.Collections.Generic.List<global::InnerMessage.BulluteInfo> bulluteInfos = obj.bulluteInfos;
+      if (bulluteInfos != null)
       {
-        var list = list_2;
+        foreach(global::InnerMessage.BulluteInfo bulluteInfo in bulluteInfos)
         {
-          System.Collections.Generic.List<global::InnerMessage.BulluteInfo> listCopy_2 = list;
-          foreach(global::InnerMessage.BulluteInfo item_2 in listCopy_2)
-          {
-            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-            var token = ProtoWriter.StartSubItem(item_2, writer);
-            Write(item_2, writer);
-            ProtoWriter.EndSubItem(token, writer);
-          }
+          ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+          var token = ProtoWriter.StartSubItem(bulluteInfo, writer);
+          Write(bulluteInfo, writer);
+          ProtoWriter.EndSubItem(token, writer);
         }
       }
       
-      global::InnerMessage.AttrInfo val_8 = ((global::InnerMessage.PlayerInfo)obj).attrInfo;
-      if (val_8 != null)
+      global::InnerMessage.AttrInfo attrInfo = obj.attrInfo;
+      if (attrInfo != null)
       {
         ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-        var token = ProtoWriter.StartSubItem(val_8, writer);
-        Write(val_8, writer);
+        var token = ProtoWriter.StartSubItem(attrInfo, writer);
+        Write(attrInfo, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       
-      int val_9 = ((global::InnerMessage.PlayerInfo)obj).roleId;
-      if (val_9 != default(int))
+      int roleId = obj.roleId;
+      if (roleId != default(int))
       {
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_9, writer);
+        ProtoWriter.WriteInt32(roleId, writer);
       }
       
-      int val_10 = ((global::InnerMessage.PlayerInfo)obj).floor;
-      if (val_10 != default(int))
+      int floor = obj.floor;
+      if (floor != default(int))
       {
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_10, writer);
+        ProtoWriter.WriteInt32(floor, writer);
       }
       
-      int val_11 = ((global::InnerMessage.PlayerInfo)obj).glove;
-      if (val_11 != default(int))
+      int glove = obj.glove;
+      if (glove != default(int))
       {
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_11, writer);
+        ProtoWriter.WriteInt32(glove, writer);
       }
       
-      int val_12 = ((global::InnerMessage.PlayerInfo)obj).shoes;
-      if (val_12 != default(int))
+      int shoes = obj.shoes;
+      if (shoes != default(int))
       {
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_12, writer);
+        ProtoWriter.WriteInt32(shoes, writer);
       }
       
-      int val_13 = ((global::InnerMessage.PlayerInfo)obj).coat;
-      if (val_13 != default(int))
+      int coat = obj.coat;
+      if (coat != default(int))
       {
         ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_13, writer);
+        ProtoWriter.WriteInt32(coat, writer);
       }
       
-      int val_14 = ((global::InnerMessage.PlayerInfo)obj).trousers;
-      if (val_14 != default(int))
+      int trousers = obj.trousers;
+      if (trousers != default(int))
       {
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_14, writer);
+        ProtoWriter.WriteInt32(trousers, writer);
       }
       
-      int val_15 = ((global::InnerMessage.PlayerInfo)obj).belt;
-      if (val_15 != default(int))
+      int belt = obj.belt;
+      if (belt != default(int))
       {
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_15, writer);
+        ProtoWriter.WriteInt32(belt, writer);
       }
       
-      int val_16 = ((global::InnerMessage.PlayerInfo)obj).glasses;
-      if (val_16 != default(int))
+      int glasses = obj.glasses;
+      if (glasses != default(int))
       {
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_16, writer);
+        ProtoWriter.WriteInt32(glasses, writer);
       }
       
-      int val_17 = ((global::InnerMessage.PlayerInfo)obj).hat;
-      if (val_17 != default(int))
+      int hat = obj.hat;
+      if (hat != default(int))
       {
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_17, writer);
+        ProtoWriter.WriteInt32(hat, writer);
       }
       
-      int val_18 = ((global::InnerMessage.PlayerInfo)obj).tattoo;
-      if (val_18 != default(int))
+      int tattoo = obj.tattoo;
+      if (tattoo != default(int))
       {
         ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_18, writer);
+        ProtoWriter.WriteInt32(tattoo, writer);
       }
       
       // keepGrenadeInfo reuses the WeaponInfo layout under field 19. Elements are kept separate
       // from weapons only by their field number.
-      System.Collections.Generic.List<global::InnerMessage.WeaponInfo> list_3 = ((global::InnerMessage.PlayerInfo)obj).keepGrenadeInfo;
-      if (list_3 != null)
+      System.Collections.Generic.List<global::InnerMessage.WeaponInfo> keepGrenadeInfo = obj.keepGrenadeInfo;
+      if (keepGrenadeInfo != null)
       {
-        var list = list_3;
+        foreach(global::InnerMessage.WeaponInfo grenade in keepGrenadeInfo)
         {
-          System.Collections.Generic.List<global::InnerMessage.WeaponInfo> listCopy_3 = list;
-          foreach(global::InnerMessage.WeaponInfo item_3 in listCopy_3)
-          {
-            ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
-            var token = ProtoWriter.StartSubItem(item_3, writer);
-            Write(item_3, writer);
-            ProtoWriter.EndSubItem(token, writer);
-          }
+          ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
+          var token = ProtoWriter.StartSubItem(grenade, writer);
+          Write(grenade, writer);
+          ProtoWriter.EndSubItem(token, writer);
         }
       }
       
-      int val_20 = ((global::InnerMessage.PlayerInfo)obj).survivalState;
-      if (val_20 != default(int))
+      int survivalState = obj.survivalState;
+      if (survivalState != default(int))
       {
         ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_20, writer);
+        ProtoWriter.WriteInt32(survivalState, writer);
       }
       
       
@@ -475,17 +463,13 @@ using InnerMessage;
           }
           // The existing pos is passed in so that its fields are merged. A pos that was null is
           // created by the nested Read.
-          global::InnerMessage.Vector3Info obj_1 = ((global::InnerMessage.PlayerInfo)obj).pos;
           var token = ProtoReader.StartSubItem(reader);
-          global::InnerMessage.Vector3Info val_1 = Read(obj_1, reader);
+          global::InnerMessage.Vector3Info pos = Read(obj.pos, reader);
           ProtoReader.EndSubItem(token, reader);
+          // Only a non-null result replaces pos, so an existing value is never cleared here.
+          if (pos != null)
           {
-            var tmp = val_1;
-            // Only a non-null result replaces pos, so an existing value is never cleared here.
-            if (tmp != null)
-            {
-              obj.pos = tmp;
-            }
+            obj.pos = pos;
           }
         }
         else if (fieldNumber == 5)
@@ -496,16 +480,12 @@ using InnerMessage;
             ProtoReader.NoteObject(tmp, reader);
             obj = tmp;
           }
-          global::InnerMessage.Vector3Info obj_2 = ((global::InnerMessage.PlayerInfo)obj).direction;
           var token = ProtoReader.StartSubItem(reader);
-          global::InnerMessage.Vector3Info val_2 = Read(obj_2, reader);
+          global::InnerMessage.Vector3Info direction = Read(obj.direction, reader);
           ProtoReader.EndSubItem(token, reader);
+          if (direction != null)
           {
-            var tmp = val_2;
-            if (tmp != null)
-            {
-              obj.direction = tmp;
-            }
+            obj.direction = direction;
           }
         }
         else if (fieldNumber == 6)
@@ -516,26 +496,25 @@ using InnerMessage;
             ProtoReader.NoteObject(tmp, reader);
             obj = tmp;
           }
-          var item_1 = ((global::InnerMessage.PlayerInfo)obj).weapons;
-          if (item_1 == null)
+          var weapons = obj.weapons;
+          if (weapons == null)
           {
-            item_1 = new System.Collections.Generic.List<global::InnerMessage.WeaponInfo>();
+            weapons = new System.Collections.Generic.List<global::InnerMessage.WeaponInfo>();
           }
           // The number of the field just read is remembered so that the loop can keep consuming
           // consecutive elements with the same number without going back through the outer
           // dispatch.
-          int num1 = reader.FieldNumber;
+          int listField = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<global::InnerMessage.WeaponInfo> list = item_1;
             var token = ProtoReader.StartSubItem(reader);
             // Each element is read from null, so every element is a fresh WeaponInfo and never
             // merges into another one.
-            global::InnerMessage.WeaponInfo itemVal_1 = Read((global::InnerMessage.WeaponInfo)null, reader);
+            global::InnerMessage.WeaponInfo weapon = Read((global::InnerMessage.WeaponInfo)null, reader);
             ProtoReader.EndSubItem(token, reader);
             // Elements are appended after any already in the list. Reading into a populated object
             // therefore grows the list instead of replacing it.
-            list.Add(itemVal_1);
-          } while (reader.TryReadFieldHeader(num1));
+            weapons.Add(weapon);
+          } while (reader.TryReadFieldHeader(listField));
         }
         else if (fieldNumber == 7)
         {
@@ -546,19 +525,18 @@ using InnerMessage;
             obj = tmp;
           }
           // Same append-per-element pattern as weapons, for field 7.
-          var item_2 = ((global::InnerMessage.PlayerInfo)obj).bulluteInfos;
-          if (item_2 == null)
+          var bulluteInfos = obj.bulluteInfos;
+          if (bulluteInfos == null)
           {
-            item_2 = new System.Collections.Generic.List<global::InnerMessage.BulluteInfo>();
+            bulluteInfos = new System.Collections.Generic.List<global::InnerMessage.BulluteInfo>();
           }
-          int num2 = reader.FieldNumber;
+          int listField = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<global::InnerMessage.BulluteInfo> list = item_2;
             var token = ProtoReader.StartSubItem(reader);
-            global::InnerMessage.BulluteInfo itemVal_2 = Read((global::InnerMessage.BulluteInfo)null, reader);
+            global::InnerMessage.BulluteInfo bulluteInfo = Read((global::InnerMessage.BulluteInfo)null, reader);
             ProtoReader.EndSubItem(token, reader);
-            list.Add(itemVal_2);
-          } while (reader.TryReadFieldHeader(num2));
+            bulluteInfos.Add(bulluteInfo);
+          } while (reader.TryReadFieldHeader(listField));
         }
         else if (fieldNumber == 8)
         {
@@ -568,16 +546,12 @@ using InnerMessage;
             ProtoReader.NoteObject(tmp, reader);
             obj = tmp;
           }
-          global::InnerMessage.AttrInfo obj_8 = ((global::InnerMessage.PlayerInfo)obj).attrInfo;
           var token = ProtoReader.StartSubItem(reader);
-          global::InnerMessage.AttrInfo val_3 = Read(obj_8, reader);
+          global::InnerMessage.AttrInfo attrInfo = Read(obj.attrInfo, reader);
           ProtoReader.EndSubItem(token, reader);
+          if (attrInfo != null)
           {
-            var tmp = val_3;
-            if (tmp != null)
-            {
-              obj.attrInfo = tmp;
-            }
+            obj.attrInfo = attrInfo;
           }
         }
         else if (fieldNumber == 9)
@@ -699,19 +673,18 @@ using InnerMessage;
             obj = tmp;
           }
           // Same append-per-element pattern as weapons, for field 19.
-          var item_3 = ((global::InnerMessage.PlayerInfo)obj).keepGrenadeInfo;
-          if (item_3 == null)
+          var keepGrenadeInfo = obj.keepGrenadeInfo;
+          if (keepGrenadeInfo == null)
           {
-            item_3 = new System.Collections.Generic.List<global::InnerMessage.WeaponInfo>();
+            keepGrenadeInfo = new System.Collections.Generic.List<global::InnerMessage.WeaponInfo>();
           }
-          int num3 = reader.FieldNumber;
+          int listField = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<global::InnerMessage.WeaponInfo> list = item_3;
             var token = ProtoReader.StartSubItem(reader);
-            global::InnerMessage.WeaponInfo itemVal_3 = Read((global::InnerMessage.WeaponInfo)null, reader);
+            global::InnerMessage.WeaponInfo grenade = Read((global::InnerMessage.WeaponInfo)null, reader);
             ProtoReader.EndSubItem(token, reader);
-            list.Add(itemVal_3);
-          } while (reader.TryReadFieldHeader(num3));
+            keepGrenadeInfo.Add(grenade);
+          } while (reader.TryReadFieldHeader(listField));
         }
         else if (fieldNumber == 20)
         {
@@ -739,9 +712,9 @@ using InnerMessage;
       {
         return obj;
       }
-      var tmp2 = new global::InnerMessage.PlayerInfo();
-      ProtoReader.NoteObject(tmp2, reader);
-      return tmp2;
+      var created = new global::InnerMessage.PlayerInfo();
+      ProtoReader.NoteObject(created, reader);
+      return created;
     }
     
     /// <summary>
@@ -753,77 +726,77 @@ using InnerMessage;
       var writeType = obj.GetType();
       if (writeType != (typeof(global::InnerMessage.PlayerModelInfo))) TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.PlayerModelInfo), writeType);
       
-      int val_1 = ((global::InnerMessage.PlayerModelInfo)obj).roleId;
+      int roleId = obj.roleId;
       // Zero values are skipped, as they are in PlayerInfo.
-      if (val_1 != default(int))
+      if (roleId != default(int))
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_1, writer);
+        ProtoWriter.WriteInt32(roleId, writer);
       }
       
-      int val_2 = ((global::InnerMessage.PlayerModelInfo)obj).glove;
-      if (val_2 != default(int))
+      int glove = obj.glove;
+      if (glove != default(int))
       {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_2, writer);
+        ProtoWriter.WriteInt32(glove, writer);
       }
       
-      int val_3 = ((global::InnerMessage.PlayerModelInfo)obj).shoes;
-      if (val_3 != default(int))
+      int shoes = obj.shoes;
+      if (shoes != default(int))
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_3, writer);
+        ProtoWriter.WriteInt32(shoes, writer);
       }
       
-      int val_4 = ((global::InnerMessage.PlayerModelInfo)obj).coat;
-      if (val_4 != default(int))
+      int coat = obj.coat;
+      if (coat != default(int))
       {
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_4, writer);
+        ProtoWriter.WriteInt32(coat, writer);
       }
       
-      int val_5 = ((global::InnerMessage.PlayerModelInfo)obj).trousers;
-      if (val_5 != default(int))
+      int trousers = obj.trousers;
+      if (trousers != default(int))
       {
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_5, writer);
+        ProtoWriter.WriteInt32(trousers, writer);
       }
       
-      int val_6 = ((global::InnerMessage.PlayerModelInfo)obj).belt;
-      if (val_6 != default(int))
+      int belt = obj.belt;
+      if (belt != default(int))
       {
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_6, writer);
+        ProtoWriter.WriteInt32(belt, writer);
       }
       
-      int val_7 = ((global::InnerMessage.PlayerModelInfo)obj).glasses;
-      if (val_7 != default(int))
+      int glasses = obj.glasses;
+      if (glasses != default(int))
       {
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_7, writer);
+        ProtoWriter.WriteInt32(glasses, writer);
       }
       
-      int val_8 = ((global::InnerMessage.PlayerModelInfo)obj).hat;
-      if (val_8 != default(int))
+      int hat = obj.hat;
+      if (hat != default(int))
       {
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_8, writer);
+        ProtoWriter.WriteInt32(hat, writer);
       }
       
-      int val_9 = ((global::InnerMessage.PlayerModelInfo)obj).tattoo;
-      if (val_9 != default(int))
+      int tattoo = obj.tattoo;
+      if (tattoo != default(int))
       {
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val_9, writer);
+        ProtoWriter.WriteInt32(tattoo, writer);
       }
       
       // playerId is last here at number 10, whereas PlayerInfo carries it first as playerID at
       // number 1.
-      long val_10 = ((global::InnerMessage.PlayerModelInfo)obj).playerId;
-      if (val_10 != default(long))
+      long playerId = obj.playerId;
+      if (playerId != default(long))
       {
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(val_10, writer);
+        ProtoWriter.WriteInt64(playerId, writer);
       }
       
       
@@ -963,9 +936,9 @@ using InnerMessage;
       {
         return obj;
       }
-      var tmp2 = new global::InnerMessage.PlayerModelInfo();
-      ProtoReader.NoteObject(tmp2, reader);
-      return tmp2;
+      var created = new global::InnerMessage.PlayerModelInfo();
+      ProtoReader.NoteObject(created, reader);
+      return created;
     }
     
     /// <summary>
@@ -979,13 +952,13 @@ using InnerMessage;
       if (writeType != (typeof(global::InnerMessage.Position))) TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.Position), writeType);
       
       // Field 1 holds x and field 2 holds z. No y is carried, so a position is two-axis only.
-      float val_1 = ((global::InnerMessage.Position)obj).x;
+      float x = obj.x;
       ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-      ProtoWriter.WriteSingle(val_1, writer);
+      ProtoWriter.WriteSingle(x, writer);
       
-      float val_2 = ((global::InnerMessage.Position)obj).z;
+      float z = obj.z;
       ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-      ProtoWriter.WriteSingle(val_2, writer);
+      ProtoWriter.WriteSingle(z, writer);
       
       
       ProtoWriter.AppendExtensionData(obj, writer);
@@ -1038,9 +1011,9 @@ using InnerMessage;
       {
         return obj;
       }
-      var tmp2 = new global::InnerMessage.Position();
-      ProtoReader.NoteObject(tmp2, reader);
-      return tmp2;
+      var created = new global::InnerMessage.Position();
+      ProtoReader.NoteObject(created, reader);
+      return created;
     }
   
   }

@@ -10,161 +10,125 @@ public sealed partial class protoMsgSerializer:TypeModel {
   /// than null.
   /// </summary>
   private static PlayerMessage.GCPushNpcMove Read(PlayerMessage.GCPushNpcMove instance, ProtoBuf.ProtoReader _source){
-    int num;
-    while ((num = _source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = _source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (fieldNumber)
       {
       case 1:
-        object obj_0;
         if(instance == null){
           // NoteObject registers the new object with the reader before any field is read into it;
           // the same create-and-note step repeats in every case because any field number can
           // arrive first.
-          ProtoBuf.ProtoReader.NoteObject(obj_0 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_0);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         // Every field is assigned whenever it appears, so a repeated field number overwrites the
         // earlier value and the last one on the wire wins.
         instance.npcId=_source.ReadInt64();
         break;
       case 2:
-        object obj_1;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_1 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_1);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.unitId=_source.ReadInt32();
         break;
       case 3:
-        object obj_2;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_2 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_2);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.linkId=_source.ReadInt32();
         break;
       case 4:
-        object obj_3;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_3 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_3);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.floorId=_source.ReadInt32();
         break;
       case 5:
-        object obj_4;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_4 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_4);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         // Positions, directions and speeds are read as 32-bit floats, matching the Fixed32 wire
         // type the writers use for single-precision fields.
         instance.curPosX=_source.ReadSingle();
         break;
       case 6:
-        object obj_5;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_5 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_5);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.curPosY=_source.ReadSingle();
         break;
       case 7:
-        object obj_6;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_6 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_6);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.curPosZ=_source.ReadSingle();
         break;
       case 8:
-        object obj_7;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_7 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_7);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.isMoving=_source.ReadBoolean();
         break;
       case 9:
-        object obj_8;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_8 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_8);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.moveDirection=_source.ReadSingle();
         break;
       case 10:
-        object obj_9;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_9 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_9);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.faceDirection=_source.ReadSingle();
         break;
       case 11:
-        object obj_10;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_10 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_10);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.targetPosX=_source.ReadSingle();
         break;
       case 12:
-        object obj_11;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_11 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_11);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.targetPosY=_source.ReadSingle();
         break;
       case 13:
-        object obj_12;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_12 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_12);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.targetPosZ=_source.ReadSingle();
         break;
       case 14:
-        object obj_13;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_13 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_13);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.velocityCoefficient=_source.ReadSingle();
         break;
       case 15:
-        object obj_14;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_14 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_14);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.velocity=_source.ReadSingle();
         break;
       case 16:
-        object obj_15;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_15 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_15);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.moveMode=_source.ReadInt32();
         break;
       case 17:
-        object obj_16;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_16 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_16);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         instance.serverTime=_source.ReadInt64();
         break;
       // Field numbers this reader does not know are not dropped: they are stored on the instance
       // as extension data so a later Write can emit them again unchanged.
       default:
-        object obj_17;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_17 = new PlayerMessage.GCPushNpcMove(), _source);
-          instance=((PlayerMessage.GCPushNpcMove)obj_17);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcMove(), _source);
         }
         _source.AppendExtensionData(instance);
         break;
@@ -182,110 +146,110 @@ public sealed partial class protoMsgSerializer:TypeModel {
   /// is skipped at zero or false, so a reader keeps its default for it.
   /// </summary>
   private static void Write(PlayerMessage.GCPushNpcMove instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != (object)typeof(PlayerMessage.GCPushNpcMove)) {
+    if (instance.GetType() != typeof(PlayerMessage.GCPushNpcMove)) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCPushNpcMove), instance.GetType());
     }
-    long num = instance.npcId;
-    if (num != 0L)
+    long npcId = instance.npcId;
+    if (npcId != 0L)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(npcId, dest);
     }
-    int num2 = instance.unitId;
-    if (num2 != 0)
+    int unitId = instance.unitId;
+    if (unitId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(unitId, dest);
     }
-    int num3 = instance.linkId;
-    if (num3 != 0)
+    int linkId = instance.linkId;
+    if (linkId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(linkId, dest);
     }
-    int num4 = instance.floorId;
-    if (num4 != 0)
+    int floorId = instance.floorId;
+    if (floorId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(floorId, dest);
     }
-    float num5 = instance.curPosX;
-    if (num5 != 0f)
+    float curPosX = instance.curPosX;
+    if (curPosX != 0f)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(num5, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(curPosX, dest);
     }
-    float num6 = instance.curPosY;
-    if (num6 != 0f)
+    float curPosY = instance.curPosY;
+    if (curPosY != 0f)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(num6, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(curPosY, dest);
     }
-    float num7 = instance.curPosZ;
-    if (num7 != 0f)
+    float curPosZ = instance.curPosZ;
+    if (curPosZ != 0f)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(num7, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(curPosZ, dest);
     }
-    bool num8 = instance.isMoving;
-    if (num8)
+    bool isMoving = instance.isMoving;
+    if (isMoving)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(num8, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(isMoving, dest);
     }
-    float num9 = instance.moveDirection;
-    if (num9 != 0f)
+    float moveDirection = instance.moveDirection;
+    if (moveDirection != 0f)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(num9, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(moveDirection, dest);
     }
-    float num10 = instance.faceDirection;
-    if (num10 != 0f)
+    float faceDirection = instance.faceDirection;
+    if (faceDirection != 0f)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(num10, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(faceDirection, dest);
     }
-    float num11 = instance.targetPosX;
-    if (num11 != 0f)
+    float targetPosX = instance.targetPosX;
+    if (targetPosX != 0f)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(num11, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(targetPosX, dest);
     }
-    float num12 = instance.targetPosY;
-    if (num12 != 0f)
+    float targetPosY = instance.targetPosY;
+    if (targetPosY != 0f)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(num12, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(targetPosY, dest);
     }
-    float num13 = instance.targetPosZ;
-    if (num13 != 0f)
+    float targetPosZ = instance.targetPosZ;
+    if (targetPosZ != 0f)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(num13, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(targetPosZ, dest);
     }
-    float num14 = instance.velocityCoefficient;
-    if (num14 != 0f)
+    float velocityCoefficient = instance.velocityCoefficient;
+    if (velocityCoefficient != 0f)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(num14, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(velocityCoefficient, dest);
     }
-    float num15 = instance.velocity;
-    if (num15 != 0f)
+    float velocity = instance.velocity;
+    if (velocity != 0f)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(num15, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(velocity, dest);
     }
-    int num16 = instance.moveMode;
-    if (num16 != 0)
+    int moveMode = instance.moveMode;
+    if (moveMode != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num16, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(moveMode, dest);
     }
-    long num17 = instance.serverTime;
-    if (num17 != 0L)
+    long serverTime = instance.serverTime;
+    if (serverTime != 0L)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num17, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(serverTime, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -294,43 +258,43 @@ public sealed partial class protoMsgSerializer:TypeModel {
   /// members would have no field numbers here and would be silently lost.
   /// </summary>
   private static void Write(PlayerMessage.GCPushNpcSkill instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != (object)typeof(PlayerMessage.GCPushNpcSkill)) {
+    if (instance.GetType() != typeof(PlayerMessage.GCPushNpcSkill)) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCPushNpcSkill), instance.GetType());
     }
     // npcId, skillId, the stand position and faceDirection are always written, even when zero, so
     // the reader always sees them present. floorId and serverTime are skipped when zero, so a
     // reader sees a missing field and keeps its default of 0 for those.
-    long num = instance.npcId;
+    long npcId = instance.npcId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt64(num, dest);
-    int num2 = instance.skillId;
+    ProtoBuf.ProtoWriter.WriteInt64(npcId, dest);
+    int skillId = instance.skillId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-    int num3 = instance.floorId;
-    if (num3 != 0)
+    ProtoBuf.ProtoWriter.WriteInt32(skillId, dest);
+    int floorId = instance.floorId;
+    if (floorId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(floorId, dest);
     }
-    float num4 = instance.standPosX;
+    float standPosX = instance.standPosX;
     // Floats go out as Fixed32, always four bytes, whatever the value; for example 0.0f still
     // costs a one-byte header plus four bytes here.
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest);
-    ProtoBuf.ProtoWriter.WriteSingle(num4, dest);
-    float num5 = instance.standPosY;
+    ProtoBuf.ProtoWriter.WriteSingle(standPosX, dest);
+    float standPosY = instance.standPosY;
     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, dest);
-    ProtoBuf.ProtoWriter.WriteSingle(num5, dest);
-    float num6 = instance.standPosZ;
+    ProtoBuf.ProtoWriter.WriteSingle(standPosY, dest);
+    float standPosZ = instance.standPosZ;
     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, dest);
-    ProtoBuf.ProtoWriter.WriteSingle(num6, dest);
-    float num7 = instance.faceDirection;
+    ProtoBuf.ProtoWriter.WriteSingle(standPosZ, dest);
+    float faceDirection = instance.faceDirection;
     ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, dest);
-    ProtoBuf.ProtoWriter.WriteSingle(num7, dest);
-    long num8 = instance.serverTime;
-    if (num8 != 0L)
+    ProtoBuf.ProtoWriter.WriteSingle(faceDirection, dest);
+    long serverTime = instance.serverTime;
+    if (serverTime != 0L)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num8, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(serverTime, dest);
     }
     // Extension data goes after all known fields, so unknown fields kept from an earlier read are
     // written back behind them.
@@ -341,80 +305,62 @@ public sealed partial class protoMsgSerializer:TypeModel {
   /// the writer above, or values land in the wrong members.
   /// </summary>
   private static PlayerMessage.GCPushNpcSkill Read(PlayerMessage.GCPushNpcSkill instance, ProtoBuf.ProtoReader _source){
-    int num;
-    while ((num = _source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = _source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (fieldNumber)
       {
       case 1:
-        object obj_0;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_0 = new PlayerMessage.GCPushNpcSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcSkill)obj_0);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcSkill(), _source);
         }
         instance.npcId=_source.ReadInt64();
         break;
       case 2:
-        object obj_1;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_1 = new PlayerMessage.GCPushNpcSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcSkill)obj_1);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcSkill(), _source);
         }
         instance.skillId=_source.ReadInt32();
         break;
       case 3:
-        object obj_2;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_2 = new PlayerMessage.GCPushNpcSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcSkill)obj_2);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcSkill(), _source);
         }
         instance.floorId=_source.ReadInt32();
         break;
       case 4:
-        object obj_3;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_3 = new PlayerMessage.GCPushNpcSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcSkill)obj_3);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcSkill(), _source);
         }
         instance.standPosX=_source.ReadSingle();
         break;
       case 5:
-        object obj_4;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_4 = new PlayerMessage.GCPushNpcSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcSkill)obj_4);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcSkill(), _source);
         }
         instance.standPosY=_source.ReadSingle();
         break;
       case 6:
-        object obj_5;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_5 = new PlayerMessage.GCPushNpcSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcSkill)obj_5);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcSkill(), _source);
         }
         instance.standPosZ=_source.ReadSingle();
         break;
       case 7:
-        object obj_6;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_6 = new PlayerMessage.GCPushNpcSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcSkill)obj_6);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcSkill(), _source);
         }
         instance.faceDirection=_source.ReadSingle();
         break;
       case 8:
-        object obj_7;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_7 = new PlayerMessage.GCPushNpcSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcSkill)obj_7);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcSkill(), _source);
         }
         instance.serverTime=_source.ReadInt64();
         break;
       default:
-        object obj_8;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_8 = new PlayerMessage.GCPushNpcSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcSkill)obj_8);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcSkill(), _source);
         }
         _source.AppendExtensionData(instance);
         break;
@@ -431,74 +377,64 @@ public sealed partial class protoMsgSerializer:TypeModel {
   /// with the reader.
   /// </summary>
   private static void Write(PlayerMessage.GCPushNpcStopSkill instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != (object)typeof(PlayerMessage.GCPushNpcStopSkill)) {
+    if (instance.GetType() != typeof(PlayerMessage.GCPushNpcStopSkill)) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCPushNpcStopSkill), instance.GetType());
     }
-    long num = instance.npcId;
+    long npcId = instance.npcId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt64(num, dest);
-    int num2 = instance.floorId;
-    if (num2 != 0)
+    ProtoBuf.ProtoWriter.WriteInt64(npcId, dest);
+    int floorId = instance.floorId;
+    if (floorId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(floorId, dest);
     }
-    int num3 = instance.skillId;
+    int skillId = instance.skillId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(skillId, dest);
     // serverTime 0 is treated as absent and not written; a reader then leaves it at 0, so 0 cannot
     // be told apart from a missing timestamp.
-    long num4 = instance.serverTime;
-    if (num4 != 0L)
+    long serverTime = instance.serverTime;
+    if (serverTime != 0L)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(serverTime, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   private static PlayerMessage.GCPushNpcStopSkill Read(PlayerMessage.GCPushNpcStopSkill instance, ProtoBuf.ProtoReader _source){
-    int num;
-    while ((num = _source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = _source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (fieldNumber)
       {
       case 1:
-        object obj_0;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_0 = new PlayerMessage.GCPushNpcStopSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcStopSkill)obj_0);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcStopSkill(), _source);
         }
         instance.npcId=_source.ReadInt64();
         break;
       case 2:
-        object obj_1;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_1 = new PlayerMessage.GCPushNpcStopSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcStopSkill)obj_1);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcStopSkill(), _source);
         }
         instance.floorId=_source.ReadInt32();
         break;
       case 3:
-        object obj_2;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_2 = new PlayerMessage.GCPushNpcStopSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcStopSkill)obj_2);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcStopSkill(), _source);
         }
         instance.skillId=_source.ReadInt32();
         break;
       case 4:
-        object obj_3;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_3 = new PlayerMessage.GCPushNpcStopSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcStopSkill)obj_3);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcStopSkill(), _source);
         }
         instance.serverTime=_source.ReadInt64();
         break;
       default:
-        object obj_4;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_4 = new PlayerMessage.GCPushNpcStopSkill(), _source);
-          instance=((PlayerMessage.GCPushNpcStopSkill)obj_4);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcStopSkill(), _source);
         }
         _source.AppendExtensionData(instance);
         break;
@@ -514,72 +450,62 @@ public sealed partial class protoMsgSerializer:TypeModel {
   /// target of 0 still goes on the wire explicitly.
   /// </summary>
   private static void Write(PlayerMessage.GCPushNpcTarget instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != (object)typeof(PlayerMessage.GCPushNpcTarget)) {
+    if (instance.GetType() != typeof(PlayerMessage.GCPushNpcTarget)) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCPushNpcTarget), instance.GetType());
     }
-    long num = instance.npcId;
+    long npcId = instance.npcId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt64(num, dest);
-    int num2 = instance.floorId;
-    if (num2 != 0)
+    ProtoBuf.ProtoWriter.WriteInt64(npcId, dest);
+    int floorId = instance.floorId;
+    if (floorId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(floorId, dest);
     }
-    long num3 = instance.targetId;
+    long targetId = instance.targetId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
-    long num4 = instance.serverTime;
-    if (num4 != 0L)
+    ProtoBuf.ProtoWriter.WriteInt64(targetId, dest);
+    long serverTime = instance.serverTime;
+    if (serverTime != 0L)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(serverTime, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   private static PlayerMessage.GCPushNpcTarget Read(PlayerMessage.GCPushNpcTarget instance, ProtoBuf.ProtoReader _source){
-    int num;
-    while ((num = _source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = _source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (fieldNumber)
       {
       case 1:
-        object obj_0;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_0 = new PlayerMessage.GCPushNpcTarget(), _source);
-          instance=((PlayerMessage.GCPushNpcTarget)obj_0);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcTarget(), _source);
         }
         instance.npcId=_source.ReadInt64();
         break;
       case 2:
-        object obj_1;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_1 = new PlayerMessage.GCPushNpcTarget(), _source);
-          instance=((PlayerMessage.GCPushNpcTarget)obj_1);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcTarget(), _source);
         }
         instance.floorId=_source.ReadInt32();
         break;
       case 3:
-        object obj_2;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_2 = new PlayerMessage.GCPushNpcTarget(), _source);
-          instance=((PlayerMessage.GCPushNpcTarget)obj_2);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcTarget(), _source);
         }
         instance.targetId=_source.ReadInt64();
         break;
       case 4:
-        object obj_3;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_3 = new PlayerMessage.GCPushNpcTarget(), _source);
-          instance=((PlayerMessage.GCPushNpcTarget)obj_3);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcTarget(), _source);
         }
         instance.serverTime=_source.ReadInt64();
         break;
       default:
-        object obj_4;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_4 = new PlayerMessage.GCPushNpcTarget(), _source);
-          instance=((PlayerMessage.GCPushNpcTarget)obj_4);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushNpcTarget(), _source);
         }
         _source.AppendExtensionData(instance);
         break;
@@ -595,14 +521,14 @@ public sealed partial class protoMsgSerializer:TypeModel {
   /// extension data encodes to zero bytes.
   /// </summary>
   private static void Write(PlayerMessage.GCPushPickAction instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != (object)typeof(PlayerMessage.GCPushPickAction)) {
+    if (instance.GetType() != typeof(PlayerMessage.GCPushPickAction)) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCPushPickAction), instance.GetType());
     }
-    long num = instance.playerID;
-    if (num != 0L)
+    long playerID = instance.playerID;
+    if (playerID != 0L)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(playerID, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -611,24 +537,20 @@ public sealed partial class protoMsgSerializer:TypeModel {
   /// that was sent with playerID 0.
   /// </summary>
   private static PlayerMessage.GCPushPickAction Read(PlayerMessage.GCPushPickAction instance, ProtoBuf.ProtoReader _source){
-    int num;
-    while ((num = _source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = _source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (fieldNumber)
       {
       case 1:
-        object obj_0;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_0 = new PlayerMessage.GCPushPickAction(), _source);
-          instance=((PlayerMessage.GCPushPickAction)obj_0);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushPickAction(), _source);
         }
         instance.playerID=_source.ReadInt64();
         break;
       default:
-        object obj_1;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_1 = new PlayerMessage.GCPushPickAction(), _source);
-          instance=((PlayerMessage.GCPushPickAction)obj_1);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushPickAction(), _source);
         }
         _source.AppendExtensionData(instance);
         break;
@@ -644,7 +566,7 @@ public sealed partial class protoMsgSerializer:TypeModel {
   /// is written, so the reader keeps whatever playerInfo it already had.
   /// </summary>
   private static void Write(PlayerMessage.GCPushPlayerInfo instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != (object)typeof(PlayerMessage.GCPushPlayerInfo)) {
+    if (instance.GetType() != typeof(PlayerMessage.GCPushPlayerInfo)) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCPushPlayerInfo), instance.GetType());
     }
     InnerMessage.PlayerInfo playerInfo = instance.playerInfo;
@@ -657,25 +579,23 @@ public sealed partial class protoMsgSerializer:TypeModel {
         Write(playerInfo, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    long num = instance.serverTime;
-    if (num != 0L)
+    long serverTime = instance.serverTime;
+    if (serverTime != 0L)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(serverTime, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   private static PlayerMessage.GCPushPlayerInfo Read(PlayerMessage.GCPushPlayerInfo instance, ProtoBuf.ProtoReader _source){
-    int num;
-    while ((num = _source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = _source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (fieldNumber)
       {
       case 1:
-        object obj_0;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_0 = new PlayerMessage.GCPushPlayerInfo(), _source);
-          instance=((PlayerMessage.GCPushPlayerInfo)obj_0);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushPlayerInfo(), _source);
         }
         // An existing playerInfo is passed in so a repeated field 1 merges into the same object
         // instead of replacing it.
@@ -683,26 +603,21 @@ public sealed partial class protoMsgSerializer:TypeModel {
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(_source);
         InnerMessage.PlayerInfo readInfo = Read(existing, _source);
         ProtoBuf.ProtoReader.EndSubItem(token, _source);
-        InnerMessage.PlayerInfo value = readInfo;
         // Only a non-null result replaces the member, so a previously set playerInfo is never
         // cleared by this read.
-        if(value != null){
-          instance.playerInfo=value;
+        if(readInfo != null){
+          instance.playerInfo=readInfo;
         }
         break;
       case 2:
-        object obj_1;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_1 = new PlayerMessage.GCPushPlayerInfo(), _source);
-          instance=((PlayerMessage.GCPushPlayerInfo)obj_1);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushPlayerInfo(), _source);
         }
         instance.serverTime=_source.ReadInt64();
         break;
       default:
-        object obj_2;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_2 = new PlayerMessage.GCPushPlayerInfo(), _source);
-          instance=((PlayerMessage.GCPushPlayerInfo)obj_2);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushPlayerInfo(), _source);
         }
         _source.AppendExtensionData(instance);
         break;
@@ -718,50 +633,44 @@ public sealed partial class protoMsgSerializer:TypeModel {
   /// only its extension data.
   /// </summary>
   private static void Write(PlayerMessage.GCPushPlayerOut instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != (object)typeof(PlayerMessage.GCPushPlayerOut)) {
+    if (instance.GetType() != typeof(PlayerMessage.GCPushPlayerOut)) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCPushPlayerOut), instance.GetType());
     }
-    long num = instance.playerID;
-    if (num != 0L)
+    long playerID = instance.playerID;
+    if (playerID != 0L)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(playerID, dest);
     }
-    long num2 = instance.serverTime;
-    if (num2 != 0L)
+    long serverTime = instance.serverTime;
+    if (serverTime != 0L)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(serverTime, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   private static PlayerMessage.GCPushPlayerOut Read(PlayerMessage.GCPushPlayerOut instance, ProtoBuf.ProtoReader _source){
-    int num;
-    while ((num = _source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = _source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (fieldNumber)
       {
       case 1:
-        object obj_0;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_0 = new PlayerMessage.GCPushPlayerOut(), _source);
-          instance=((PlayerMessage.GCPushPlayerOut)obj_0);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushPlayerOut(), _source);
         }
         instance.playerID=_source.ReadInt64();
         break;
       case 2:
-        object obj_1;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_1 = new PlayerMessage.GCPushPlayerOut(), _source);
-          instance=((PlayerMessage.GCPushPlayerOut)obj_1);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushPlayerOut(), _source);
         }
         instance.serverTime=_source.ReadInt64();
         break;
       default:
-        object obj_2;
         if(instance == null){
-          ProtoBuf.ProtoReader.NoteObject(obj_2 = new PlayerMessage.GCPushPlayerOut(), _source);
-          instance=((PlayerMessage.GCPushPlayerOut)obj_2);
+          ProtoBuf.ProtoReader.NoteObject(instance = new PlayerMessage.GCPushPlayerOut(), _source);
         }
         _source.AppendExtensionData(instance);
         break;
@@ -777,34 +686,34 @@ public sealed partial class protoMsgSerializer:TypeModel {
   /// as absent and read back as those same defaults.
   /// </summary>
   private static void Write(PlayerMessage.GCPushRankInfo instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != (object)typeof(PlayerMessage.GCPushRankInfo)) {
+    if (instance.GetType() != typeof(PlayerMessage.GCPushRankInfo)) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCPushRankInfo), instance.GetType());
     }
-    long num = instance.playerId;
-    if (num != 0L)
+    long playerId = instance.playerId;
+    if (playerId != 0L)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(playerId, dest);
     }
-    int num2 = instance.rankType;
-    if (num2 != 0)
+    int rankType = instance.rankType;
+    if (rankType != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(rankType, dest);
     }
-    int num3 = instance.myRank;
-    if (num3 != 0)
+    int myRank = instance.myRank;
+    if (myRank != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(myRank, dest);
     }
-    double num4 = instance.myScore;
+    double myScore = instance.myScore;
     // The comparison is numeric, so negative zero also counts as 0.0 and is not written, and reads
     // back as positive zero. A NaN compares unequal to 0.0 and is written.
-    if (num4 != 0.0)
+    if (myScore != 0.0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed64, dest);
-        ProtoBuf.ProtoWriter.WriteDouble(num4, dest);
+        ProtoBuf.ProtoWriter.WriteDouble(myScore, dest);
     }
     // A null list and an empty list both write nothing for field 5, so a reader cannot tell them
     // apart.

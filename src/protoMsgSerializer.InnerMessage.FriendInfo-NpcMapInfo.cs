@@ -112,26 +112,26 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InnerMessage.GCBroadcastInfo), value.GetType());
     }
-    int num =  value.type;
+    int type =  value.type;
     // A zero type is not written. A reader cannot tell it apart from a missing field.
-    if (num != default(int))
+    if (type != default(int))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt32( num,  dest);
+      ProtoBuf.ProtoWriter.WriteInt32( type,  dest);
     }
 
-    string str = value.parameters;
+    string parameters = value.parameters;
     // Null and "" are both omitted, so either one reads back as the constructor default for
     // parameters.
-    if (str == null)
+    if (parameters == null)
     {
     }
-    else if (str != "")
+    else if (parameters != "")
     {
       // Strings use wire type String, which is length-prefixed UTF-8. For example, "abc" is
       // written as the header, then a length byte of 3, then 3 bytes.
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String,  dest);
-      ProtoBuf.ProtoWriter.WriteString( str,  dest);
+      ProtoBuf.ProtoWriter.WriteString( parameters,  dest);
     }
 
     // Extension data goes last, after the known fields. Readers accept fields in any order, so
@@ -190,21 +190,21 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InnerMessage.GCResponse), value.GetType());
     }
-    int num =  value.packetId;
-    if (num != default(int))
+    int packetId =  value.packetId;
+    if (packetId != default(int))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt32( num,  dest);
+      ProtoBuf.ProtoWriter.WriteInt32( packetId,  dest);
     }
 
-    string str = value.resultMsg;
-    if (str == null)
+    string resultMsg = value.resultMsg;
+    if (resultMsg == null)
     {
     }
-    else if (str != "")
+    else if (resultMsg != "")
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String,  dest);
-      ProtoBuf.ProtoWriter.WriteString( str,  dest);
+      ProtoBuf.ProtoWriter.WriteString( resultMsg,  dest);
     }
 
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value,  dest);
@@ -260,28 +260,28 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InnerMessage.GoodsInfo), value.GetType());
     }
-    long num1 =  value.guid;
-    if (num1 != default(long))
+    long guid =  value.guid;
+    if (guid != default(long))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
       // Int64 is written as a plain varint, so size depends on magnitude. For example, 300 takes 2
       // bytes, and any negative guid takes 10 bytes.
-      ProtoBuf.ProtoWriter.WriteInt64( num1,  dest);
+      ProtoBuf.ProtoWriter.WriteInt64( guid,  dest);
     }
 
-    int num2 =  value.goodsId;
-    if (num2 != default(int))
+    int goodsId =  value.goodsId;
+    if (goodsId != default(int))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant,  dest);
       // A negative Int32 is sign-extended to 64 bits on the wire and also takes 10 bytes.
-      ProtoBuf.ProtoWriter.WriteInt32( num2,  dest);
+      ProtoBuf.ProtoWriter.WriteInt32( goodsId,  dest);
     }
 
-    int num3 =  value.num;
-    if (num3 != default(int))
+    int num =  value.num;
+    if (num != default(int))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt32( num3,  dest);
+      ProtoBuf.ProtoWriter.WriteInt32( num,  dest);
     }
 
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value,  dest);
@@ -342,32 +342,32 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InnerMessage.GrenadeInfo), value.GetType());
     }
-    long num1 =  value.guid;
-    if (num1 != default(long))
+    long guid =  value.guid;
+    if (guid != default(long))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt64( num1,  dest);
+      ProtoBuf.ProtoWriter.WriteInt64( guid,  dest);
     }
 
-    long num2 =  value.playerId;
-    if (num2 != default(long))
+    long playerId =  value.playerId;
+    if (playerId != default(long))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt64( num2,  dest);
+      ProtoBuf.ProtoWriter.WriteInt64( playerId,  dest);
     }
 
-    int num3 =  value.configId;
-    if (num3 != default(int))
+    int configId =  value.configId;
+    if (configId != default(int))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt32( num3,  dest);
+      ProtoBuf.ProtoWriter.WriteInt32( configId,  dest);
     }
 
-    System.Collections.Generic.List<InnerMessage.FlyPathInfo> list1 = value.flyPath;
+    System.Collections.Generic.List<InnerMessage.FlyPathInfo> flyPath = value.flyPath;
     // A null list writes nothing, and so does an empty list. Both read back as no entries.
-    if (list1 != null)
+    if (flyPath != null)
     {
-      foreach (InnerMessage.FlyPathInfo msg in list1)
+      foreach (InnerMessage.FlyPathInfo msg in flyPath)
       {
         // Each list element gets its own field-4 header, so the entries are not packed. Element
         // order is kept on the wire.
@@ -383,10 +383,10 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
       }
     }
 
-    System.Collections.Generic.List<InnerMessage.FlyPathInfo> list2 = value.checkPoint;
-    if (list2 != null)
+    System.Collections.Generic.List<InnerMessage.FlyPathInfo> checkPoint = value.checkPoint;
+    if (checkPoint != null)
     {
-      foreach (InnerMessage.FlyPathInfo msg in list2)
+      foreach (InnerMessage.FlyPathInfo msg in checkPoint)
       {
         // checkPoint uses the same element type as flyPath but under field 5. Swapping the numbers
         // would swap the lists for any peer.
@@ -480,18 +480,18 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InnerMessage.GuideMarkInfo), value.GetType());
     }
-    int num1 =  value.guideMarkId;
-    if (num1 != default(int))
+    int guideMarkId =  value.guideMarkId;
+    if (guideMarkId != default(int))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt32( num1,  dest);
+      ProtoBuf.ProtoWriter.WriteInt32( guideMarkId,  dest);
     }
 
-    int num2 =  value.status;
-    if (num2 != default(int))
+    int status =  value.status;
+    if (status != default(int))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt32( num2,  dest);
+      ProtoBuf.ProtoWriter.WriteInt32( status,  dest);
     }
 
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value,  dest);
@@ -545,82 +545,82 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InnerMessage.MailInfo), value.GetType());
     }
-    long num1 =  value.id;
-    if (num1 != default(long))
+    long id =  value.id;
+    if (id != default(long))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt64( num1,  dest);
+      ProtoBuf.ProtoWriter.WriteInt64( id,  dest);
     }
 
-    int num2 =  value.type;
-    if (num2 != default(int))
+    int type =  value.type;
+    if (type != default(int))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt32( num2,  dest);
+      ProtoBuf.ProtoWriter.WriteInt32( type,  dest);
     }
 
-    string str1 = value.senderName;
+    string senderName = value.senderName;
     // The null branch is empty on purpose. A null senderName writes nothing, exactly like "".
-    if (str1 == null)
+    if (senderName == null)
     {
     }
-    else if (str1 != "")
+    else if (senderName != "")
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String,  dest);
-      ProtoBuf.ProtoWriter.WriteString( str1,  dest);
+      ProtoBuf.ProtoWriter.WriteString( senderName,  dest);
     }
 
-    string str2 = value.title;
-    if (str2 == null)
+    string title = value.title;
+    if (title == null)
     {
     }
-    else if (str2 != "")
+    else if (title != "")
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String,  dest);
-      ProtoBuf.ProtoWriter.WriteString( str2,  dest);
+      ProtoBuf.ProtoWriter.WriteString( title,  dest);
     }
 
-    string str3 = value.content;
-    if (str3 == null)
+    string content = value.content;
+    if (content == null)
     {
     }
-    else if (str3 != "")
+    else if (content != "")
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String,  dest);
-      ProtoBuf.ProtoWriter.WriteString( str3,  dest);
+      ProtoBuf.ProtoWriter.WriteString( content,  dest);
     }
 
-    string str4 = value.rewards;
-    if (str4 == null)
+    string rewards = value.rewards;
+    if (rewards == null)
     {
     }
-    else if (str4 != "")
+    else if (rewards != "")
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String,  dest);
-      ProtoBuf.ProtoWriter.WriteString( str4,  dest);
+      ProtoBuf.ProtoWriter.WriteString( rewards,  dest);
     }
 
     // createTime and expireTime are plain Int64 varints. A value of 0 is omitted and reads back as
     // the default.
-    long num3 =  value.createTime;
-    if (num3 != default(long))
+    long createTime =  value.createTime;
+    if (createTime != default(long))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt64( num3,  dest);
+      ProtoBuf.ProtoWriter.WriteInt64( createTime,  dest);
     }
 
-    long num4 =  value.expireTime;
-    if (num4 != default(long))
+    long expireTime =  value.expireTime;
+    if (expireTime != default(long))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt64( num4,  dest);
+      ProtoBuf.ProtoWriter.WriteInt64( expireTime,  dest);
     }
 
-    int num5 =  value.status;
-    if (num5 != default(int))
+    int status =  value.status;
+    if (status != default(int))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt32( num5,  dest);
+      ProtoBuf.ProtoWriter.WriteInt32( status,  dest);
     }
 
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value,  dest);
@@ -736,111 +736,111 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InnerMessage.NpcMapInfo), value.GetType());
     }
-    long num1 =  value.npcId;
+    long npcId =  value.npcId;
 
     // npcId is sent even when it is 0, so the field is always present on the wire.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,  dest);
-    ProtoBuf.ProtoWriter.WriteInt64( num1,  dest);
-    int num2 =  value.unitId;
-    if (num2 != default(int))
+    ProtoBuf.ProtoWriter.WriteInt64( npcId,  dest);
+    int unitId =  value.unitId;
+    if (unitId != default(int))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt32( num2,  dest);
+      ProtoBuf.ProtoWriter.WriteInt32( unitId,  dest);
     }
 
-    int num3 =  value.linkId;
-    if (num3 != default(int))
+    int linkId =  value.linkId;
+    if (linkId != default(int))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt32( num3,  dest);
+      ProtoBuf.ProtoWriter.WriteInt32( linkId,  dest);
     }
 
-    int num4 =  value.floorId;
-    if (num4 != default(int))
+    int floorId =  value.floorId;
+    if (floorId != default(int))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt32( num4,  dest);
+      ProtoBuf.ProtoWriter.WriteInt32( floorId,  dest);
     }
 
-    float num5 =  value.curPosX;
+    float curPosX =  value.curPosX;
 
     // Fixed32 always takes 4 bytes. The three position floats and isMoving therefore add a fixed 3
     // × 5 + 2 = 17 bytes, counting single-byte headers.
     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32,  dest);
-    ProtoBuf.ProtoWriter.WriteSingle( num5,  dest);
-    float num6 =  value.curPosY;
+    ProtoBuf.ProtoWriter.WriteSingle( curPosX,  dest);
+    float curPosY =  value.curPosY;
 
     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32,  dest);
-    ProtoBuf.ProtoWriter.WriteSingle( num6,  dest);
-    float num7 =  value.curPosZ;
+    ProtoBuf.ProtoWriter.WriteSingle( curPosY,  dest);
+    float curPosZ =  value.curPosZ;
 
     ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32,  dest);
-    ProtoBuf.ProtoWriter.WriteSingle( num7,  dest);
-    bool flag =  value.isMoving;
+    ProtoBuf.ProtoWriter.WriteSingle( curPosZ,  dest);
+    bool isMoving =  value.isMoving;
 
     // isMoving is written even when false, as a single varint byte of 0.
     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant,  dest);
-    ProtoBuf.ProtoWriter.WriteBoolean( flag,  dest);
-    float num8 =  value.moveDirection;
+    ProtoBuf.ProtoWriter.WriteBoolean( isMoving,  dest);
+    float moveDirection =  value.moveDirection;
     // The float comparison treats -0.0 as equal to 0, so a negative zero is skipped and reads back
     // as +0. NaN is never equal to 0, so it is always written.
-    if (num8 != default(float))
+    if (moveDirection != default(float))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32,  dest);
-      ProtoBuf.ProtoWriter.WriteSingle( num8,  dest);
+      ProtoBuf.ProtoWriter.WriteSingle( moveDirection,  dest);
     }
 
-    float num9 =  value.faceDirection;
-    if (num9 != default(float))
+    float faceDirection =  value.faceDirection;
+    if (faceDirection != default(float))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32,  dest);
-      ProtoBuf.ProtoWriter.WriteSingle( num9,  dest);
+      ProtoBuf.ProtoWriter.WriteSingle( faceDirection,  dest);
     }
 
     // The target position is skipped per axis. A target lying on an axis plane therefore omits
     // that coordinate, and the default is restored on read.
-    float num10 =  value.targetPosX;
-    if (num10 != default(float))
+    float targetPosX =  value.targetPosX;
+    if (targetPosX != default(float))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Fixed32,  dest);
-      ProtoBuf.ProtoWriter.WriteSingle( num10,  dest);
+      ProtoBuf.ProtoWriter.WriteSingle( targetPosX,  dest);
     }
 
-    float num11 =  value.targetPosY;
-    if (num11 != default(float))
+    float targetPosY =  value.targetPosY;
+    if (targetPosY != default(float))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Fixed32,  dest);
-      ProtoBuf.ProtoWriter.WriteSingle( num11,  dest);
+      ProtoBuf.ProtoWriter.WriteSingle( targetPosY,  dest);
     }
 
-    float num12 =  value.targetPosZ;
-    if (num12 != default(float))
+    float targetPosZ =  value.targetPosZ;
+    if (targetPosZ != default(float))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Fixed32,  dest);
-      ProtoBuf.ProtoWriter.WriteSingle( num12,  dest);
+      ProtoBuf.ProtoWriter.WriteSingle( targetPosZ,  dest);
     }
 
     // velocityCoefficient and velocity both use Fixed32 when present, adding 5 bytes each with
     // their headers.
-    float num13 =  value.velocityCoefficient;
-    if (num13 != default(float))
+    float velocityCoefficient =  value.velocityCoefficient;
+    if (velocityCoefficient != default(float))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Fixed32,  dest);
-      ProtoBuf.ProtoWriter.WriteSingle( num13,  dest);
+      ProtoBuf.ProtoWriter.WriteSingle( velocityCoefficient,  dest);
     }
 
-    float num14 =  value.velocity;
-    if (num14 != default(float))
+    float velocity =  value.velocity;
+    if (velocity != default(float))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Fixed32,  dest);
-      ProtoBuf.ProtoWriter.WriteSingle( num14,  dest);
+      ProtoBuf.ProtoWriter.WriteSingle( velocity,  dest);
     }
 
-    int num15 =  value.moveMode;
-    if (num15 != default(int))
+    int moveMode =  value.moveMode;
+    if (moveMode != default(int))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant,  dest);
-      ProtoBuf.ProtoWriter.WriteInt32( num15,  dest);
+      ProtoBuf.ProtoWriter.WriteInt32( moveMode,  dest);
     }
 
     // Unknown fields that an earlier read kept are re-emitted after field 16.

@@ -24,9 +24,9 @@ public sealed partial class protoMsgSerializer : TypeModel
                     // items are read so reference tracking sees this object first.
                     if (obj == null)
                     {
-                        RechargeActiveMessage rechargeActiveMessage1;
-                        ProtoReader.NoteObject(rechargeActiveMessage1 = new RechargeActiveMessage(), source);
-                        obj = rechargeActiveMessage1;
+                        RechargeActiveMessage rechargeActiveMessage;
+                        ProtoReader.NoteObject(rechargeActiveMessage = new RechargeActiveMessage(), source);
+                        obj = rechargeActiveMessage;
                     }
                     // Field 1 is a 32-bit float on the wire, matching the Fixed32 header that the
                     // writers in this file use for float fields.
@@ -38,9 +38,9 @@ public sealed partial class protoMsgSerializer : TypeModel
                 {
                     if (obj == null)
                     {
-                        RechargeActiveMessage rechargeActiveMessage1;
-                        ProtoReader.NoteObject(rechargeActiveMessage1 = new RechargeActiveMessage(), source);
-                        obj = rechargeActiveMessage1;
+                        RechargeActiveMessage rechargeActiveMessage;
+                        ProtoReader.NoteObject(rechargeActiveMessage = new RechargeActiveMessage(), source);
+                        obj = rechargeActiveMessage;
                     }
                     // Field 2 is a repeated message, and new entries are appended to whatever list
                     // the object already holds. A merge into an existing instance therefore keeps
@@ -56,16 +56,15 @@ public sealed partial class protoMsgSerializer : TypeModel
                     int listTag = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<OperationMessage.RechargeActiveMessage.EachTargetInfo> obj2 = list;
                         // Each target is a length-delimited sub-message. StartSubItem limits
                         // reading to that length, and EndSubItem must follow to restore the outer
                         // position. Skipping EndSubItem would leave the reader inside the item.
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // Passing null makes every element a new EachTargetInfo instead of merging
                         // into a previous one.
-                        RechargeActiveMessage.EachTargetInfo obj3 = Read((RechargeActiveMessage.EachTargetInfo) null, source);
+                        RechargeActiveMessage.EachTargetInfo target = Read((RechargeActiveMessage.EachTargetInfo) null, source);
                         ProtoReader.EndSubItem(token, source);
-                        obj2.Add(obj3);
+                        list.Add(target);
                     }
                     while (source.TryReadFieldHeader(listTag));
                     break;
@@ -76,9 +75,9 @@ public sealed partial class protoMsgSerializer : TypeModel
                 {
                     if (obj == null)
                     {
-                        RechargeActiveMessage rechargeActiveMessage1;
-                        ProtoReader.NoteObject(rechargeActiveMessage1 = new RechargeActiveMessage(), source);
-                        obj = rechargeActiveMessage1;
+                        RechargeActiveMessage rechargeActiveMessage;
+                        ProtoReader.NoteObject(rechargeActiveMessage = new RechargeActiveMessage(), source);
+                        obj = rechargeActiveMessage;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -106,11 +105,11 @@ public sealed partial class protoMsgSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(RechargeActiveMessage), obj.GetType());
         }
-        var num = obj.totalRecharge;
-        if (!(num == 0.0f))
+        var totalRecharge = obj.totalRecharge;
+        if (!(totalRecharge == 0.0f))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(num, dest);
+            ProtoWriter.WriteSingle(totalRecharge, dest);
         }
         var list = obj.targetList;
         if (list != null)
@@ -139,29 +138,29 @@ public sealed partial class protoMsgSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(RechargeActiveMessage.EachTargetInfo),
                 obj.GetType());
         }
-        var num = obj.targetMoney;
+        var targetMoney = obj.targetMoney;
         // -0.0f equals 0.0f, so negative zero is also omitted. NaN compares unequal to zero and is
         // written.
-        if (!(num == 0.0f))
+        if (!(targetMoney == 0.0f))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(num, dest);
+            ProtoWriter.WriteSingle(targetMoney, dest);
         }
-        var num2 = obj.status;
+        var status = obj.status;
         // Int32 is written as a varint. Per protobuf encoding a negative status is sign-extended
         // and takes ten bytes.
-        if (num2 != 0)
+        if (status != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(status, dest);
         }
-        var text = obj.reward;
+        var reward = obj.reward;
         // Both null and "" are left out, and a reader gets the field's default for either. The two
         // cannot be told apart after a round trip.
-        if (text != null && text != "")
+        if (reward != null && reward != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(text, dest);
+            ProtoWriter.WriteString(reward, dest);
         }
         // Extension data is written last, after the known fields. Unknown fields kept from an
         // earlier read are re-emitted unchanged.
@@ -259,11 +258,11 @@ public sealed partial class protoMsgSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(OPMessage.CGRedeem), obj.GetType());
         }
-        var text = obj.code;
-        if (text != null && text != "")
+        var code = obj.code;
+        if (code != null && code != "")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(text, dest);
+            ProtoWriter.WriteString(code, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -330,23 +329,23 @@ public sealed partial class protoMsgSerializer : TypeModel
         }
         // Tags 1 and 2 are both varint int32. Changing either member to a wider type changes the
         // wire type the reader expects.
-        var num = obj.result;
-        if (num != 0)
+        var result = obj.result;
+        if (result != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(result, dest);
         }
-        var num2 = obj.errorCode;
-        if (num2 != 0)
+        var errorCode = obj.errorCode;
+        if (errorCode != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
-        var text = obj.reward;
-        if (text != null && text != "")
+        var reward = obj.reward;
+        if (reward != null && reward != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(text, dest);
+            ProtoWriter.WriteString(reward, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -433,31 +432,31 @@ public sealed partial class protoMsgSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(OrderMessage.CGPayNotify), obj.GetType());
         }
-        var num = obj.playerID;
-        if (num != 0)
+        var playerID = obj.playerID;
+        if (playerID != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num, dest);
+            ProtoWriter.WriteInt64(playerID, dest);
         }
-        var num2 = obj.serverID;
-        if (num2 != 0)
+        var serverID = obj.serverID;
+        if (serverID != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num2, dest);
+            ProtoWriter.WriteInt64(serverID, dest);
         }
         // purchaseData and signData are sent as length-delimited UTF-8 strings in tags 3 and 4.
         // Empty ones are omitted.
-        var text = obj.purchaseData;
-        if (text != null && text != "")
+        var purchaseData = obj.purchaseData;
+        if (purchaseData != null && purchaseData != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(text, dest);
+            ProtoWriter.WriteString(purchaseData, dest);
         }
-        var text2 = obj.signData;
-        if (text2 != null && text2 != "")
+        var signData = obj.signData;
+        if (signData != null && signData != "")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(text2, dest);
+            ProtoWriter.WriteString(signData, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -562,23 +561,23 @@ public sealed partial class protoMsgSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(OrderMessage.CGRequestOrder), obj.GetType());
         }
-        var num = obj.playerID;
-        if (num != 0)
+        var playerID = obj.playerID;
+        if (playerID != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num, dest);
+            ProtoWriter.WriteInt64(playerID, dest);
         }
-        var num2 = obj.serverID;
-        if (num2 != 0)
+        var serverID = obj.serverID;
+        if (serverID != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num2, dest);
+            ProtoWriter.WriteInt64(serverID, dest);
         }
-        var text = obj.tbProductID;
-        if (text != null && text != "")
+        var tbProductID = obj.tbProductID;
+        if (tbProductID != null && tbProductID != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(text, dest);
+            ProtoWriter.WriteString(tbProductID, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -665,45 +664,45 @@ public sealed partial class protoMsgSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(OrderMessage.GCPayNotifyResult), obj.GetType());
         }
-        var num = obj.result;
-        if (num != 0)
+        var result = obj.result;
+        if (result != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(result, dest);
         }
-        var num2 = obj.errorCode;
-        if (num2 != 0)
+        var errorCode = obj.errorCode;
+        if (errorCode != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
-        var text = obj.googleProductID;
-        if (text != null && text != "")
+        var googleProductID = obj.googleProductID;
+        if (googleProductID != null && googleProductID != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(text, dest);
+            ProtoWriter.WriteString(googleProductID, dest);
         }
         // The member name curreny is used as it stands. It maps to tag 4, and renaming it does not
         // affect the wire format.
-        var text2 = obj.curreny;
-        if (text2 != null && text2 != "")
+        var curreny = obj.curreny;
+        if (curreny != null && curreny != "")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(text2, dest);
+            ProtoWriter.WriteString(curreny, dest);
         }
-        var num3 = obj.amount;
+        var amount = obj.amount;
         // -0.0 is also skipped because it equals 0.0. A NaN amount is written.
-        if (num3 != 0.0)
+        if (amount != 0.0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Fixed64, dest);
-            ProtoWriter.WriteDouble(num3, dest);
+            ProtoWriter.WriteDouble(amount, dest);
         }
         // diamond is sent as an int32 varint in tag 6. A count of 0 is omitted.
-        var num4 = obj.diamond;
-        if (num4 != 0)
+        var diamond = obj.diamond;
+        if (diamond != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num4, dest);
+            ProtoWriter.WriteInt32(diamond, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -838,29 +837,29 @@ public sealed partial class protoMsgSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(OrderMessage.GCRequestOrderResult), obj.GetType());
         }
-        var num = obj.result;
-        if (num != 0)
+        var result = obj.result;
+        if (result != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(result, dest);
         }
-        var num2 = obj.errorCode;
-        if (num2 != 0)
+        var errorCode = obj.errorCode;
+        if (errorCode != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
-        var text = obj.orderID;
-        if (text != null && text != "")
+        var orderID = obj.orderID;
+        if (orderID != null && orderID != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(text, dest);
+            ProtoWriter.WriteString(orderID, dest);
         }
-        var text2 = obj.googleProductID;
-        if (text2 != null && text2 != "")
+        var googleProductID = obj.googleProductID;
+        if (googleProductID != null && googleProductID != "")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(text2, dest);
+            ProtoWriter.WriteString(googleProductID, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -968,44 +967,44 @@ public sealed partial class protoMsgSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.BagInfo), obj.GetType());
         }
-        var num = obj.type;
-        if (num != 0)
+        var type = obj.type;
+        if (type != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(type, dest);
         }
-        var num2 = obj.templateId;
-        if (num2 != 0)
+        var templateId = obj.templateId;
+        if (templateId != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(templateId, dest);
         }
         // A stack count of 0 is not sent, and the reader sees the same 0 as for a missing field.
-        var num3 = obj.num;
-        if (num3 != 0)
+        var num = obj.num;
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num3, dest);
+            ProtoWriter.WriteInt32(num, dest);
         }
         // guid is 64-bit. Narrowing it to int32 here without the matching change in Read would
         // truncate IDs above 2^31-1.
-        var num4 = obj.guid;
-        if (num4 != 0)
+        var guid = obj.guid;
+        if (guid != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num4, dest);
+            ProtoWriter.WriteInt64(guid, dest);
         }
-        var num5 = obj.playerID;
-        if (num5 != 0)
+        var playerID = obj.playerID;
+        if (playerID != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num5, dest);
+            ProtoWriter.WriteInt64(playerID, dest);
         }
-        var num6 = obj.trapId;
-        if (num6 != 0)
+        var trapId = obj.trapId;
+        if (trapId != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num6, dest);
+            ProtoWriter.WriteInt32(trapId, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }

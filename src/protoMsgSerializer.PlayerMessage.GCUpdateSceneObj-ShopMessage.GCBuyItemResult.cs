@@ -22,13 +22,13 @@ public sealed partial class protoMsgSerializer : TypeModel
                 // The instance is created only once a field is actually seen. NoteObject registers
                 // it with the reader before any nested read, so reference tracking sees this
                 // object first.
-                if((object)message == null) { message = new PlayerMessage.GCUpdateSceneObj(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new PlayerMessage.GCUpdateSceneObj(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.type = i;
                 break;
             }
             case 2: {
-                if((object)message == null) { message = new PlayerMessage.GCUpdateSceneObj(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new PlayerMessage.GCUpdateSceneObj(); ProtoReader.NoteObject(message, reader); }
                 // The current player is passed into Read so a sub-message arriving in several
                 // pieces merges into the same PlayerInfo instead of replacing it.
                 InnerMessage.PlayerInfo obj = message.player;
@@ -49,14 +49,14 @@ public sealed partial class protoMsgSerializer : TypeModel
             // Unknown field numbers are stored on the message rather than skipped, so a later
             // Write can emit them again unchanged.
             default: {
-                if((object)message == null) { message = new PlayerMessage.GCUpdateSceneObj(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new PlayerMessage.GCUpdateSceneObj(); ProtoReader.NoteObject(message, reader); }
                 reader.AppendExtensionData(message);
                 break;
             }
         }
         // An empty payload still yields a fresh, registered instance, so callers never have to
         // check for null.
-        if((object)message == null) { message = new PlayerMessage.GCUpdateSceneObj(); ProtoReader.NoteObject(message, reader); }
+        if(message == null) { message = new PlayerMessage.GCUpdateSceneObj(); ProtoReader.NoteObject(message, reader); }
         return message;
     }
     /// <summary>
@@ -67,36 +67,36 @@ public sealed partial class protoMsgSerializer : TypeModel
     {
         // Only the exact type is serialized. A subclass instance throws here instead of being
         // written without its extra members.
-        if ((object)(message.GetType()) != typeof(PlayerMessage.GCUpgradeFashionResult)) TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCUpgradeFashionResult), message.GetType());
-        int num = (int)message.result;
+        if (message.GetType() != typeof(PlayerMessage.GCUpgradeFashionResult)) TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCUpgradeFashionResult), message.GetType());
+        int result = message.result;
         // Zero is the default, so it is omitted. Reading into a fresh object gives 0 back, but
         // reading into an existing object leaves its old value, because an absent field is never
         // assigned.
-        if(num != (int)0)
+        if(result != 0)
         {
             // The tag is (field << 3) | wire type. Here that is (1 << 3) | 0 = 0x08, one byte.
-            ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // A varint grows with magnitude: 1 takes one byte and 300 takes two. A negative int32
             // is sign-extended and always takes ten bytes.
-            ProtoWriter.WriteInt32((int)num, writer);
+            ProtoWriter.WriteInt32(result, writer);
         }
-        int num2 = (int)message.errorCode;
-        if(num2 != (int)0)
+        int errorCode = message.errorCode;
+        if(errorCode != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num2, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(errorCode, writer);
         }
-        InnerMessage.FashionInfo p = message.fashionInfos;
-        if (p != null)
+        InnerMessage.FashionInfo fashionInfos = message.fashionInfos;
+        if (fashionInfos != null)
         {
             // Nested messages use the length-delimited wire type, so the tag for field 3 is (3 <<
             // 3) | 2 = 0x1A. A null fashionInfos writes nothing, and the reader then keeps
             // whatever it already holds.
-            ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             // StartSubItem and EndSubItem bracket the nested bytes so their length can be written
             // as the prefix. The pair must not be split or reordered.
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(p, writer);
-            Write(p, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(fashionInfos, writer);
+            Write(fashionInfos, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
         // Extension data goes last, after the known fields, so fields kept from an earlier read
@@ -109,19 +109,19 @@ public sealed partial class protoMsgSerializer : TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1: {
-                if((object)message == null) { message = new PlayerMessage.GCUpgradeFashionResult(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new PlayerMessage.GCUpgradeFashionResult(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.result = i;
                 break;
             }
             case 2: {
-                if((object)message == null) { message = new PlayerMessage.GCUpgradeFashionResult(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new PlayerMessage.GCUpgradeFashionResult(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.errorCode = i;
                 break;
             }
             case 3: {
-                if((object)message == null) { message = new PlayerMessage.GCUpgradeFashionResult(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new PlayerMessage.GCUpgradeFashionResult(); ProtoReader.NoteObject(message, reader); }
                 // Merges into the existing fashionInfos, as for player above.
                 InnerMessage.FashionInfo obj = message.fashionInfos;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -134,22 +134,22 @@ public sealed partial class protoMsgSerializer : TypeModel
                 break;
             }
             default: {
-                if((object)message == null) { message = new PlayerMessage.GCUpgradeFashionResult(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new PlayerMessage.GCUpgradeFashionResult(); ProtoReader.NoteObject(message, reader); }
                 reader.AppendExtensionData(message);
                 break;
             }
         }
-        if((object)message == null) { message = new PlayerMessage.GCUpgradeFashionResult(); ProtoReader.NoteObject(message, reader); }
+        if(message == null) { message = new PlayerMessage.GCUpgradeFashionResult(); ProtoReader.NoteObject(message, reader); }
         return message;
     }
     private static void Write(PlayerMessage.GCUseBagItemResult message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(message.GetType()) != typeof(PlayerMessage.GCUseBagItemResult)) TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCUseBagItemResult), message.GetType());
-        int num = (int)message.result;
-        if(num != (int)0)
+        if (message.GetType() != typeof(PlayerMessage.GCUseBagItemResult)) TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCUseBagItemResult), message.GetType());
+        int result = message.result;
+        if(result != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(result, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -159,48 +159,48 @@ public sealed partial class protoMsgSerializer : TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1: {
-                if((object)message == null) { message = new PlayerMessage.GCUseBagItemResult(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new PlayerMessage.GCUseBagItemResult(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.result = i;
                 break;
             }
             default: {
-                if((object)message == null) { message = new PlayerMessage.GCUseBagItemResult(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new PlayerMessage.GCUseBagItemResult(); ProtoReader.NoteObject(message, reader); }
                 reader.AppendExtensionData(message);
                 break;
             }
         }
-        if((object)message == null) { message = new PlayerMessage.GCUseBagItemResult(); ProtoReader.NoteObject(message, reader); }
+        if(message == null) { message = new PlayerMessage.GCUseBagItemResult(); ProtoReader.NoteObject(message, reader); }
         return message;
     }
     private static void Write(PlayerMessage.GCUseItemResult message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(message.GetType()) != typeof(PlayerMessage.GCUseItemResult)) TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCUseItemResult), message.GetType());
-        int num = (int)message.templateId;
-        if(num != (int)0)
+        if (message.GetType() != typeof(PlayerMessage.GCUseItemResult)) TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCUseItemResult), message.GetType());
+        int templateId = message.templateId;
+        if(templateId != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(templateId, writer);
         }
         // guid is a 64-bit varint. Negative values take ten bytes, the same as negative int32
         // values.
-        long num2 = (long)message.guid;
-        if(num2 != (long)0)
+        long guid = message.guid;
+        if(guid != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)num2, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt64(guid, writer);
         }
-        int num3 = (int)message.result;
-        if(num3 != (int)0)
+        int result = message.result;
+        if(result != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num3, writer);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(result, writer);
         }
-        int num4 = (int)message.errorCode;
-        if(num4 != (int)0)
+        int errorCode = message.errorCode;
+        if(errorCode != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num4, writer);
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(errorCode, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -210,52 +210,52 @@ public sealed partial class protoMsgSerializer : TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1: {
-                if((object)message == null) { message = new PlayerMessage.GCUseItemResult(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new PlayerMessage.GCUseItemResult(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.templateId = i;
                 break;
             }
             case 2: {
-                if((object)message == null) { message = new PlayerMessage.GCUseItemResult(); ProtoReader.NoteObject(message, reader); }
-                long i = (long) reader.ReadInt64();
+                if(message == null) { message = new PlayerMessage.GCUseItemResult(); ProtoReader.NoteObject(message, reader); }
+                long i = reader.ReadInt64();
                 message.guid = i;
                 break;
             }
             case 3: {
-                if((object)message == null) { message = new PlayerMessage.GCUseItemResult(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new PlayerMessage.GCUseItemResult(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.result = i;
                 break;
             }
             case 4: {
-                if((object)message == null) { message = new PlayerMessage.GCUseItemResult(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new PlayerMessage.GCUseItemResult(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.errorCode = i;
                 break;
             }
             default: {
-                if((object)message == null) { message = new PlayerMessage.GCUseItemResult(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new PlayerMessage.GCUseItemResult(); ProtoReader.NoteObject(message, reader); }
                 // Unknown fields, including any number not handled above, are kept for the round
                 // trip.
                 reader.AppendExtensionData(message);
                 break;
             }
         }
-        if((object)message == null) { message = new PlayerMessage.GCUseItemResult(); ProtoReader.NoteObject(message, reader); }
+        if(message == null) { message = new PlayerMessage.GCUseItemResult(); ProtoReader.NoteObject(message, reader); }
         return message;
     }
     private static void Write(PlayerMessage.GCWeaponExpInfo message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(message.GetType()) != typeof(PlayerMessage.GCWeaponExpInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCWeaponExpInfo), message.GetType());
-        int num = (int)message.type;
-        if(num != (int)0)
+        if (message.GetType() != typeof(PlayerMessage.GCWeaponExpInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.GCWeaponExpInfo), message.GetType());
+        int type = message.type;
+        if(type != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(type, writer);
         }
         // Each element is written as its own field-2 entry, not as one packed block. A null list
         // and an empty list both write nothing, so the reader cannot tell them apart.
-        List<PlayerMessage.WeaponExpInfo> list = (List<PlayerMessage.WeaponExpInfo>)message.weaponExpInfos;
+        List<PlayerMessage.WeaponExpInfo> list = message.weaponExpInfos;
         if (list != null)
         {
             List<PlayerMessage.WeaponExpInfo>.Enumerator enumerator = list.GetEnumerator();
@@ -266,7 +266,7 @@ public sealed partial class protoMsgSerializer : TypeModel
                 PlayerMessage.WeaponExpInfo current = enumerator.Current;
                   // The header is repeated for every element. Two elements give two 0x12 tags,
                   // each followed by its own length prefix.
-                  ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+                  ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                   SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                   Write(current, writer);
                   ProtoWriter.EndSubItem(token, writer);
@@ -286,39 +286,38 @@ public sealed partial class protoMsgSerializer : TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1: {
-                if((object)message == null) { message = new PlayerMessage.GCWeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new PlayerMessage.GCWeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.type = i;
                 break;
             }
             case 2: {
-                if((object)message == null) { message = new PlayerMessage.GCWeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new PlayerMessage.GCWeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
                 // When the message already has a list, new elements are added after its existing
                 // items instead of replacing them.
-                List<PlayerMessage.WeaponExpInfo> list = (List<PlayerMessage.WeaponExpInfo>) message.weaponExpInfos;
+                List<PlayerMessage.WeaponExpInfo> list = message.weaponExpInfos;
                 if(list == null) list = new List<PlayerMessage.WeaponExpInfo>();
                 // Elements of a repeated field usually arrive back to back. Reading them in this
                 // inner loop avoids going through the switch once per element.
-                int repeatedFieldNumber =  (int) reader.FieldNumber;
+                int repeatedFieldNumber =  reader.FieldNumber;
                 do
                 {
-                  List<PlayerMessage.WeaponExpInfo> obj = list;
                   SubItemToken token = ProtoReader.StartSubItem(reader);
                   // Null is passed, so every element is a new WeaponExpInfo and never a merge into
                   // an earlier one.
                   PlayerMessage.WeaponExpInfo value = Read((PlayerMessage.WeaponExpInfo)null, reader);
                   ProtoReader.EndSubItem(token, reader);
-                  obj.Add(value);
+                  list.Add(value);
                 } while (reader.TryReadFieldHeader(repeatedFieldNumber));
                 break;
             }
             default: {
-                if((object)message == null) { message = new PlayerMessage.GCWeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new PlayerMessage.GCWeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
                 reader.AppendExtensionData(message);
                 break;
             }
         }
-        if((object)message == null) { message = new PlayerMessage.GCWeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
+        if(message == null) { message = new PlayerMessage.GCWeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
         return message;
     }
     /// <summary>
@@ -326,24 +325,24 @@ public sealed partial class protoMsgSerializer : TypeModel
     /// </summary>
     private static void Write(PlayerMessage.WeaponExpInfo message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(message.GetType()) != typeof(PlayerMessage.WeaponExpInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.WeaponExpInfo), message.GetType());
-        int num = (int)message.templateId;
-        if(num != (int)0)
+        if (message.GetType() != typeof(PlayerMessage.WeaponExpInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.WeaponExpInfo), message.GetType());
+        int templateId = message.templateId;
+        if(templateId != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(templateId, writer);
         }
-        int num2 = (int)message.level;
-        if(num2 != (int)0)
+        int level = message.level;
+        if(level != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num2, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(level, writer);
         }
-        int num3 = (int)message.exp;
-        if(num3 != (int)0)
+        int exp = message.exp;
+        if(exp != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num3, writer);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(exp, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -353,30 +352,30 @@ public sealed partial class protoMsgSerializer : TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1: {
-                if((object)message == null) { message = new PlayerMessage.WeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new PlayerMessage.WeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.templateId = i;
                 break;
             }
             case 2: {
-                if((object)message == null) { message = new PlayerMessage.WeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new PlayerMessage.WeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.level = i;
                 break;
             }
             case 3: {
-                if((object)message == null) { message = new PlayerMessage.WeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new PlayerMessage.WeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.exp = i;
                 break;
             }
             default: {
-                if((object)message == null) { message = new PlayerMessage.WeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new PlayerMessage.WeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
                 reader.AppendExtensionData(message);
                 break;
             }
         }
-        if((object)message == null) { message = new PlayerMessage.WeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
+        if(message == null) { message = new PlayerMessage.WeaponExpInfo(); ProtoReader.NoteObject(message, reader); }
         return message;
     }
     /// <summary>
@@ -385,12 +384,12 @@ public sealed partial class protoMsgSerializer : TypeModel
     /// </summary>
     private static void Write(ShopMessage.CGBuyFashion message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(message.GetType()) != typeof(ShopMessage.CGBuyFashion)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.CGBuyFashion), message.GetType());
-        int num = (int)message.id;
-        if(num != (int)0)
+        if (message.GetType() != typeof(ShopMessage.CGBuyFashion)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.CGBuyFashion), message.GetType());
+        int id = message.id;
+        if(id != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(id, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -400,28 +399,28 @@ public sealed partial class protoMsgSerializer : TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1: {
-                if((object)message == null) { message = new ShopMessage.CGBuyFashion(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new ShopMessage.CGBuyFashion(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.id = i;
                 break;
             }
             default: {
-                if((object)message == null) { message = new ShopMessage.CGBuyFashion(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new ShopMessage.CGBuyFashion(); ProtoReader.NoteObject(message, reader); }
                 reader.AppendExtensionData(message);
                 break;
             }
         }
-        if((object)message == null) { message = new ShopMessage.CGBuyFashion(); ProtoReader.NoteObject(message, reader); }
+        if(message == null) { message = new ShopMessage.CGBuyFashion(); ProtoReader.NoteObject(message, reader); }
         return message;
     }
     private static void Write(ShopMessage.CGBuyItem message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(message.GetType()) != typeof(ShopMessage.CGBuyItem)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.CGBuyItem), message.GetType());
-        int num = (int)message.id;
-        if(num != (int)0)
+        if (message.GetType() != typeof(ShopMessage.CGBuyItem)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.CGBuyItem), message.GetType());
+        int id = message.id;
+        if(id != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(id, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -431,18 +430,18 @@ public sealed partial class protoMsgSerializer : TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1: {
-                if((object)message == null) { message = new ShopMessage.CGBuyItem(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new ShopMessage.CGBuyItem(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.id = i;
                 break;
             }
             default: {
-                if((object)message == null) { message = new ShopMessage.CGBuyItem(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new ShopMessage.CGBuyItem(); ProtoReader.NoteObject(message, reader); }
                 reader.AppendExtensionData(message);
                 break;
             }
         }
-        if((object)message == null) { message = new ShopMessage.CGBuyItem(); ProtoReader.NoteObject(message, reader); }
+        if(message == null) { message = new ShopMessage.CGBuyItem(); ProtoReader.NoteObject(message, reader); }
         return message;
     }
     /// <summary>
@@ -451,7 +450,7 @@ public sealed partial class protoMsgSerializer : TypeModel
     /// </summary>
     private static void Write(ShopMessage.CGGetToolBoxInfo message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(message.GetType()) != typeof(ShopMessage.CGGetToolBoxInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.CGGetToolBoxInfo), message.GetType());
+        if (message.GetType() != typeof(ShopMessage.CGGetToolBoxInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.CGGetToolBoxInfo), message.GetType());
         ProtoWriter.AppendExtensionData(message, writer);
     }
     private static ShopMessage.CGGetToolBoxInfo Read(ShopMessage.CGGetToolBoxInfo message, ProtoBuf.ProtoReader reader)
@@ -461,31 +460,31 @@ public sealed partial class protoMsgSerializer : TypeModel
         {
             // With no cases, every incoming field ends up in extension data.
             default: {
-                if((object)message == null) { message = new ShopMessage.CGGetToolBoxInfo(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new ShopMessage.CGGetToolBoxInfo(); ProtoReader.NoteObject(message, reader); }
                 reader.AppendExtensionData(message);
                 break;
             }
         }
         // Even an empty message on the wire still produces an instance here.
-        if((object)message == null) { message = new ShopMessage.CGGetToolBoxInfo(); ProtoReader.NoteObject(message, reader); }
+        if(message == null) { message = new ShopMessage.CGGetToolBoxInfo(); ProtoReader.NoteObject(message, reader); }
         return message;
     }
     private static void Write(ShopMessage.CGOpenToolBox message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(message.GetType()) != typeof(ShopMessage.CGOpenToolBox)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.CGOpenToolBox), message.GetType());
+        if (message.GetType() != typeof(ShopMessage.CGOpenToolBox)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.CGOpenToolBox), message.GetType());
         // Here id is an int64, unlike the int32 ids in CGBuyFashion and CGBuyItem, so values above
         // the int32 range fit.
-        long num = (long)message.id;
-        if(num != (long)0)
+        long id = message.id;
+        if(id != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)num, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt64(id, writer);
         }
-        int num2 = (int)message.type;
-        if(num2 != (int)0)
+        int type = message.type;
+        if(type != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num2, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(type, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -495,24 +494,24 @@ public sealed partial class protoMsgSerializer : TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1: {
-                if((object)message == null) { message = new ShopMessage.CGOpenToolBox(); ProtoReader.NoteObject(message, reader); }
-                long i = (long) reader.ReadInt64();
+                if(message == null) { message = new ShopMessage.CGOpenToolBox(); ProtoReader.NoteObject(message, reader); }
+                long i = reader.ReadInt64();
                 message.id = i;
                 break;
             }
             case 2: {
-                if((object)message == null) { message = new ShopMessage.CGOpenToolBox(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new ShopMessage.CGOpenToolBox(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.type = i;
                 break;
             }
             default: {
-                if((object)message == null) { message = new ShopMessage.CGOpenToolBox(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new ShopMessage.CGOpenToolBox(); ProtoReader.NoteObject(message, reader); }
                 reader.AppendExtensionData(message);
                 break;
             }
         }
-        if((object)message == null) { message = new ShopMessage.CGOpenToolBox(); ProtoReader.NoteObject(message, reader); }
+        if(message == null) { message = new ShopMessage.CGOpenToolBox(); ProtoReader.NoteObject(message, reader); }
         return message;
     }
     /// <summary>
@@ -520,7 +519,7 @@ public sealed partial class protoMsgSerializer : TypeModel
     /// </summary>
     private static void Write(ShopMessage.CGRefreshFashion message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(message.GetType()) != typeof(ShopMessage.CGRefreshFashion)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.CGRefreshFashion), message.GetType());
+        if (message.GetType() != typeof(ShopMessage.CGRefreshFashion)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.CGRefreshFashion), message.GetType());
         ProtoWriter.AppendExtensionData(message, writer);
     }
     private static ShopMessage.CGRefreshFashion Read(ShopMessage.CGRefreshFashion message, ProtoBuf.ProtoReader reader)
@@ -529,30 +528,30 @@ public sealed partial class protoMsgSerializer : TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             default: {
-                if((object)message == null) { message = new ShopMessage.CGRefreshFashion(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new ShopMessage.CGRefreshFashion(); ProtoReader.NoteObject(message, reader); }
                 reader.AppendExtensionData(message);
                 break;
             }
         }
-        if((object)message == null) { message = new ShopMessage.CGRefreshFashion(); ProtoReader.NoteObject(message, reader); }
+        if(message == null) { message = new ShopMessage.CGRefreshFashion(); ProtoReader.NoteObject(message, reader); }
         return message;
     }
     private static void Write(ShopMessage.GCBuyFashionResult message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(message.GetType()) != typeof(ShopMessage.GCBuyFashionResult)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.GCBuyFashionResult), message.GetType());
+        if (message.GetType() != typeof(ShopMessage.GCBuyFashionResult)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.GCBuyFashionResult), message.GetType());
         // result and fashionId follow the same rule. Zero is not written, and on read it is the
         // same as absent.
-        int num = (int)message.result;
-        if(num != (int)0)
+        int result = message.result;
+        if(result != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(result, writer);
         }
-        int num2 = (int)message.fashionId;
-        if(num2 != (int)0)
+        int fashionId = message.fashionId;
+        if(fashionId != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num2, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(fashionId, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -562,57 +561,57 @@ public sealed partial class protoMsgSerializer : TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1: {
-                if((object)message == null) { message = new ShopMessage.GCBuyFashionResult(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new ShopMessage.GCBuyFashionResult(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.result = i;
                 break;
             }
             case 2: {
-                if((object)message == null) { message = new ShopMessage.GCBuyFashionResult(); ProtoReader.NoteObject(message, reader); }
-                int i = (int) reader.ReadInt32();
+                if(message == null) { message = new ShopMessage.GCBuyFashionResult(); ProtoReader.NoteObject(message, reader); }
+                int i = reader.ReadInt32();
                 message.fashionId = i;
                 break;
             }
             default: {
-                if((object)message == null) { message = new ShopMessage.GCBuyFashionResult(); ProtoReader.NoteObject(message, reader); }
+                if(message == null) { message = new ShopMessage.GCBuyFashionResult(); ProtoReader.NoteObject(message, reader); }
                 reader.AppendExtensionData(message);
                 break;
             }
         }
-        if((object)message == null) { message = new ShopMessage.GCBuyFashionResult(); ProtoReader.NoteObject(message, reader); }
+        if(message == null) { message = new ShopMessage.GCBuyFashionResult(); ProtoReader.NoteObject(message, reader); }
         return message;
     }
     private static void Write(ShopMessage.GCBuyItemResult message, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)(message.GetType()) != typeof(ShopMessage.GCBuyItemResult)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.GCBuyItemResult), message.GetType());
-        int num = (int)message.result;
-        if(num != (int)0)
+        if (message.GetType() != typeof(ShopMessage.GCBuyItemResult)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopMessage.GCBuyItemResult), message.GetType());
+        int result = message.result;
+        if(result != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(result, writer);
         }
-        int num2 = (int)message.errorCode;
-        if(num2 != (int)0)
+        int errorCode = message.errorCode;
+        if(errorCode != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num2, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(errorCode, writer);
         }
-        int num3 = (int)message.id;
-        if(num3 != (int)0)
+        int id = message.id;
+        if(id != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num3, writer);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(id, writer);
         }
         // gold is an int32 varint, so a negative amount costs ten bytes on the wire.
-        int num4 = (int)message.gold;
-        if(num4 != (int)0)
+        int gold = message.gold;
+        if(gold != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32((int)num4, writer);
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(gold, writer);
         }
         // Repeated field 5 follows the same per-element layout as weaponExpInfos, and a null list
         // writes no entries.
-        List<InnerMessage.BoxGoodsInfo> list = (List<InnerMessage.BoxGoodsInfo>)message.boxGoodsInfo;
+        List<InnerMessage.BoxGoodsInfo> list = message.boxGoodsInfo;
         if (list != null)
         {
             List<InnerMessage.BoxGoodsInfo>.Enumerator enumerator = list.GetEnumerator();
@@ -622,7 +621,7 @@ public sealed partial class protoMsgSerializer : TypeModel
               {
                 InnerMessage.BoxGoodsInfo current = enumerator.Current;
                   // Each box entry gets its own 0x2A tag ((5 << 3) | 2) and its own length prefix.
-                  ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.String, writer);
+                  ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
                   SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                   Write(current, writer);
                   ProtoWriter.EndSubItem(token, writer);

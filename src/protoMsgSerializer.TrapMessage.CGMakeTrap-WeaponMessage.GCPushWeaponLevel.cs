@@ -88,15 +88,15 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         e = new TrapMessage.CGMakeTrap();
-                        ProtoReader.NoteObject((object)e, source);
+                        ProtoReader.NoteObject(e, source);
                     }
-                    source.AppendExtensionData((IExtensible)e);
+                    source.AppendExtensionData(e);
                     break;
                 case 1:
                     if (e == null)
                     {
                         TrapMessage.CGMakeTrap cgMakeTrap = new TrapMessage.CGMakeTrap();
-                        ProtoReader.NoteObject((object)cgMakeTrap, source);
+                        ProtoReader.NoteObject(cgMakeTrap, source);
                         e = cgMakeTrap;
                     }
                     e.guid = source.ReadInt64();
@@ -105,7 +105,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.CGMakeTrap cgMakeTrap = new TrapMessage.CGMakeTrap();
-                        ProtoReader.NoteObject((object)cgMakeTrap, source);
+                        ProtoReader.NoteObject(cgMakeTrap, source);
                         e = cgMakeTrap;
                     }
                     e.type = source.ReadInt32();
@@ -114,7 +114,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.CGMakeTrap cgMakeTrap = new TrapMessage.CGMakeTrap();
-                        ProtoReader.NoteObject((object)cgMakeTrap, source);
+                        ProtoReader.NoteObject(cgMakeTrap, source);
                         e = cgMakeTrap;
                     }
                     e.templateId = source.ReadInt32();
@@ -123,7 +123,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.CGMakeTrap cgMakeTrap = new TrapMessage.CGMakeTrap();
-                        ProtoReader.NoteObject((object)cgMakeTrap, source);
+                        ProtoReader.NoteObject(cgMakeTrap, source);
                         e = cgMakeTrap;
                     }
                     e.rubbishId = source.ReadInt32();
@@ -132,7 +132,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.CGMakeTrap cgMakeTrap = new TrapMessage.CGMakeTrap();
-                        ProtoReader.NoteObject((object)cgMakeTrap, source);
+                        ProtoReader.NoteObject(cgMakeTrap, source);
                         e = cgMakeTrap;
                     }
                     SubItemToken token1 = ProtoReader.StartSubItem(source);
@@ -140,31 +140,29 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     // object. The result replaces pos only when it is non-null.
                     InnerMessage.Vector3Info vector3Info = Read(e.pos, source);
                     ProtoReader.EndSubItem(token1, source);
-                    InnerMessage.Vector3Info obj = vector3Info;
-                    if (obj == null)
+                    if (vector3Info == null)
                         break;
-                    e.pos = obj;
+                    e.pos = vector3Info;
                     break;
                 case 6:
                     if (e == null)
                     {
                         TrapMessage.CGMakeTrap cgMakeTrap = new TrapMessage.CGMakeTrap();
-                        ProtoReader.NoteObject((object)cgMakeTrap, source);
+                        ProtoReader.NoteObject(cgMakeTrap, source);
                         e = cgMakeTrap;
                     }
                     SubItemToken token2 = ProtoReader.StartSubItem(source);
-                    InnerMessage.Vector3Info vector3Info1 = Read(e.direction, source);
+                    InnerMessage.Vector3Info direction = Read(e.direction, source);
                     ProtoReader.EndSubItem(token2, source);
-                    InnerMessage.Vector3Info obj1 = vector3Info1;
-                    if (obj1 == null)
+                    if (direction == null)
                         break;
-                    e.direction = obj1;
+                    e.direction = direction;
                     break;
                 case 7:
                     if (e == null)
                     {
                         TrapMessage.CGMakeTrap cgMakeTrap = new TrapMessage.CGMakeTrap();
-                        ProtoReader.NoteObject((object)cgMakeTrap, source);
+                        ProtoReader.NoteObject(cgMakeTrap, source);
                         e = cgMakeTrap;
                     }
                     e.dropSid = source.ReadInt32();
@@ -173,7 +171,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.CGMakeTrap cgMakeTrap = new TrapMessage.CGMakeTrap();
-                        ProtoReader.NoteObject((object)cgMakeTrap, source);
+                        ProtoReader.NoteObject(cgMakeTrap, source);
                         e = cgMakeTrap;
                     }
                     e.dropType = source.ReadInt32();
@@ -183,7 +181,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
         if (e == null)
         {
             TrapMessage.CGMakeTrap cgMakeTrap = new TrapMessage.CGMakeTrap();
-            ProtoReader.NoteObject((object)cgMakeTrap, source);
+            ProtoReader.NoteObject(cgMakeTrap, source);
             e = cgMakeTrap;
         }
         return e;
@@ -222,16 +220,16 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.CGTrapHurtResult trapHurtResult = new TrapMessage.CGTrapHurtResult();
-                        ProtoReader.NoteObject((object)trapHurtResult, source);
+                        ProtoReader.NoteObject(trapHurtResult, source);
                         e = trapHurtResult;
                     }
-                    source.AppendExtensionData((IExtensible)e);
+                    source.AppendExtensionData(e);
                     break;
                 case 1:
                     if (e == null)
                     {
                         TrapMessage.CGTrapHurtResult trapHurtResult = new TrapMessage.CGTrapHurtResult();
-                        ProtoReader.NoteObject((object)trapHurtResult, source);
+                        ProtoReader.NoteObject(trapHurtResult, source);
                         e = trapHurtResult;
                     }
                     e.trapId = source.ReadInt32();
@@ -240,7 +238,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.CGTrapHurtResult trapHurtResult = new TrapMessage.CGTrapHurtResult();
-                        ProtoReader.NoteObject((object)trapHurtResult, source);
+                        ProtoReader.NoteObject(trapHurtResult, source);
                         e = trapHurtResult;
                     }
                     e.playerID = source.ReadInt64();
@@ -249,7 +247,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
         if (e == null)
         {
             TrapMessage.CGTrapHurtResult trapHurtResult = new TrapMessage.CGTrapHurtResult();
-            ProtoReader.NoteObject((object)trapHurtResult, source);
+            ProtoReader.NoteObject(trapHurtResult, source);
             e = trapHurtResult;
         }
         return e;
@@ -288,16 +286,16 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.GCPushTrapInfos gcPushTrapInfos = new TrapMessage.GCPushTrapInfos();
-                        ProtoReader.NoteObject((object)gcPushTrapInfos, source);
+                        ProtoReader.NoteObject(gcPushTrapInfos, source);
                         e = gcPushTrapInfos;
                     }
-                    source.AppendExtensionData((IExtensible)e);
+                    source.AppendExtensionData(e);
                     break;
                 case 1:
                     if (e == null)
                     {
                         TrapMessage.GCPushTrapInfos gcPushTrapInfos = new TrapMessage.GCPushTrapInfos();
-                        ProtoReader.NoteObject((object)gcPushTrapInfos, source);
+                        ProtoReader.NoteObject(gcPushTrapInfos, source);
                         e = gcPushTrapInfos;
                     }
                     // New entries are added to the trapInfos list already on e when there is one,
@@ -320,7 +318,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
         if (e == null)
         {
             TrapMessage.GCPushTrapInfos gcPushTrapInfos = new TrapMessage.GCPushTrapInfos();
-            ProtoReader.NoteObject((object)gcPushTrapInfos, source);
+            ProtoReader.NoteObject(gcPushTrapInfos, source);
             e = gcPushTrapInfos;
         }
         return e;
@@ -393,16 +391,16 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.GCTrapBomb gcTrapBomb = new TrapMessage.GCTrapBomb();
-                        ProtoReader.NoteObject((object)gcTrapBomb, source);
+                        ProtoReader.NoteObject(gcTrapBomb, source);
                         e = gcTrapBomb;
                     }
-                    source.AppendExtensionData((IExtensible)e);
+                    source.AppendExtensionData(e);
                     break;
                 case 1:
                     if (e == null)
                     {
                         TrapMessage.GCTrapBomb gcTrapBomb = new TrapMessage.GCTrapBomb();
-                        ProtoReader.NoteObject((object)gcTrapBomb, source);
+                        ProtoReader.NoteObject(gcTrapBomb, source);
                         e = gcTrapBomb;
                     }
                     e.trapId = source.ReadInt32();
@@ -411,7 +409,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.GCTrapBomb gcTrapBomb = new TrapMessage.GCTrapBomb();
-                        ProtoReader.NoteObject((object)gcTrapBomb, source);
+                        ProtoReader.NoteObject(gcTrapBomb, source);
                         e = gcTrapBomb;
                     }
                     // Decoded ids are added to the list already on e when there is one, so reading
@@ -444,37 +442,35 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.GCTrapBomb gcTrapBomb = new TrapMessage.GCTrapBomb();
-                        ProtoReader.NoteObject((object)gcTrapBomb, source);
+                        ProtoReader.NoteObject(gcTrapBomb, source);
                         e = gcTrapBomb;
                     }
                     SubItemToken token1 = ProtoReader.StartSubItem(source);
                     InnerMessage.Vector3Info vector3Info = Read(e.pos, source);
                     ProtoReader.EndSubItem(token1, source);
-                    InnerMessage.Vector3Info obj = vector3Info;
-                    if (obj == null)
+                    if (vector3Info == null)
                         break;
-                    e.pos = obj;
+                    e.pos = vector3Info;
                     break;
                 case 4:
                     if (e == null)
                     {
                         TrapMessage.GCTrapBomb gcTrapBomb = new TrapMessage.GCTrapBomb();
-                        ProtoReader.NoteObject((object)gcTrapBomb, source);
+                        ProtoReader.NoteObject(gcTrapBomb, source);
                         e = gcTrapBomb;
                     }
                     SubItemToken token2 = ProtoReader.StartSubItem(source);
-                    InnerMessage.Vector3Info vector3Info1 = Read(e.direction, source);
+                    InnerMessage.Vector3Info direction = Read(e.direction, source);
                     ProtoReader.EndSubItem(token2, source);
-                    InnerMessage.Vector3Info obj1 = vector3Info1;
-                    if (obj1 == null)
+                    if (direction == null)
                         break;
-                    e.direction = obj1;
+                    e.direction = direction;
                     break;
                 case 5:
                     if (e == null)
                     {
                         TrapMessage.GCTrapBomb gcTrapBomb = new TrapMessage.GCTrapBomb();
-                        ProtoReader.NoteObject((object)gcTrapBomb, source);
+                        ProtoReader.NoteObject(gcTrapBomb, source);
                         e = gcTrapBomb;
                     }
                     e.guid = source.ReadInt64();
@@ -483,7 +479,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.GCTrapBomb gcTrapBomb = new TrapMessage.GCTrapBomb();
-                        ProtoReader.NoteObject((object)gcTrapBomb, source);
+                        ProtoReader.NoteObject(gcTrapBomb, source);
                         e = gcTrapBomb;
                     }
                     e.playerID = source.ReadInt64();
@@ -492,7 +488,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
         if (e == null)
         {
             TrapMessage.GCTrapBomb gcTrapBomb = new TrapMessage.GCTrapBomb();
-            ProtoReader.NoteObject((object)gcTrapBomb, source);
+            ProtoReader.NoteObject(gcTrapBomb, source);
             e = gcTrapBomb;
         }
         return e;
@@ -533,16 +529,16 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.GCUpdateTrap gcUpdateTrap = new TrapMessage.GCUpdateTrap();
-                        ProtoReader.NoteObject((object)gcUpdateTrap, source);
+                        ProtoReader.NoteObject(gcUpdateTrap, source);
                         e = gcUpdateTrap;
                     }
-                    source.AppendExtensionData((IExtensible)e);
+                    source.AppendExtensionData(e);
                     break;
                 case 1:
                     if (e == null)
                     {
                         TrapMessage.GCUpdateTrap gcUpdateTrap = new TrapMessage.GCUpdateTrap();
-                        ProtoReader.NoteObject((object)gcUpdateTrap, source);
+                        ProtoReader.NoteObject(gcUpdateTrap, source);
                         e = gcUpdateTrap;
                     }
                     e.operate = source.ReadInt32();
@@ -551,7 +547,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.GCUpdateTrap gcUpdateTrap = new TrapMessage.GCUpdateTrap();
-                        ProtoReader.NoteObject((object)gcUpdateTrap, source);
+                        ProtoReader.NoteObject(gcUpdateTrap, source);
                         e = gcUpdateTrap;
                     }
                     SubItemToken token = ProtoReader.StartSubItem(source);
@@ -560,16 +556,15 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     // from the earlier one.
                     TrapMessage.TrapInfo trapInfo = Read(e.trapInfo, source);
                     ProtoReader.EndSubItem(token, source);
-                    TrapMessage.TrapInfo obj = trapInfo;
-                    if (obj == null)
+                    if (trapInfo == null)
                         break;
-                    e.trapInfo = obj;
+                    e.trapInfo = trapInfo;
                     break;
             }
         if (e == null)
         {
             TrapMessage.GCUpdateTrap gcUpdateTrap = new TrapMessage.GCUpdateTrap();
-            ProtoReader.NoteObject((object)gcUpdateTrap, source);
+            ProtoReader.NoteObject(gcUpdateTrap, source);
             e = gcUpdateTrap;
         }
         return e;
@@ -640,16 +635,16 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.TrapInfo trapInfo = new TrapMessage.TrapInfo();
-                        ProtoReader.NoteObject((object)trapInfo, source);
+                        ProtoReader.NoteObject(trapInfo, source);
                         e = trapInfo;
                     }
-                    source.AppendExtensionData((IExtensible)e);
+                    source.AppendExtensionData(e);
                     break;
                 case 1:
                     if (e == null)
                     {
                         TrapMessage.TrapInfo trapInfo = new TrapMessage.TrapInfo();
-                        ProtoReader.NoteObject((object)trapInfo, source);
+                        ProtoReader.NoteObject(trapInfo, source);
                         e = trapInfo;
                     }
                     e.guid = source.ReadInt64();
@@ -658,7 +653,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.TrapInfo trapInfo = new TrapMessage.TrapInfo();
-                        ProtoReader.NoteObject((object)trapInfo, source);
+                        ProtoReader.NoteObject(trapInfo, source);
                         e = trapInfo;
                     }
                     e.templateId = source.ReadInt32();
@@ -667,37 +662,35 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.TrapInfo trapInfo = new TrapMessage.TrapInfo();
-                        ProtoReader.NoteObject((object)trapInfo, source);
+                        ProtoReader.NoteObject(trapInfo, source);
                         e = trapInfo;
                     }
                     SubItemToken token1 = ProtoReader.StartSubItem(source);
                     InnerMessage.Vector3Info vector3Info = Read(e.pos, source);
                     ProtoReader.EndSubItem(token1, source);
-                    InnerMessage.Vector3Info obj = vector3Info;
-                    if (obj == null)
+                    if (vector3Info == null)
                         break;
-                    e.pos = obj;
+                    e.pos = vector3Info;
                     break;
                 case 4:
                     if (e == null)
                     {
                         TrapMessage.TrapInfo trapInfo = new TrapMessage.TrapInfo();
-                        ProtoReader.NoteObject((object)trapInfo, source);
+                        ProtoReader.NoteObject(trapInfo, source);
                         e = trapInfo;
                     }
                     SubItemToken token2 = ProtoReader.StartSubItem(source);
-                    InnerMessage.Vector3Info vector3Info1 = Read(e.direction, source);
+                    InnerMessage.Vector3Info direction = Read(e.direction, source);
                     ProtoReader.EndSubItem(token2, source);
-                    InnerMessage.Vector3Info obj1 = vector3Info1;
-                    if (obj1 == null)
+                    if (direction == null)
                         break;
-                    e.direction = obj1;
+                    e.direction = direction;
                     break;
                 case 5:
                     if (e == null)
                     {
                         TrapMessage.TrapInfo trapInfo = new TrapMessage.TrapInfo();
-                        ProtoReader.NoteObject((object)trapInfo, source);
+                        ProtoReader.NoteObject(trapInfo, source);
                         e = trapInfo;
                     }
                     e.durable = source.ReadInt32();
@@ -706,7 +699,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.TrapInfo trapInfo = new TrapMessage.TrapInfo();
-                        ProtoReader.NoteObject((object)trapInfo, source);
+                        ProtoReader.NoteObject(trapInfo, source);
                         e = trapInfo;
                     }
                     e.createTime = source.ReadInt64();
@@ -715,7 +708,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         TrapMessage.TrapInfo trapInfo = new TrapMessage.TrapInfo();
-                        ProtoReader.NoteObject((object)trapInfo, source);
+                        ProtoReader.NoteObject(trapInfo, source);
                         e = trapInfo;
                     }
                     e.buttleNum = source.ReadInt32();
@@ -724,7 +717,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
         if (e == null)
         {
             TrapMessage.TrapInfo trapInfo = new TrapMessage.TrapInfo();
-            ProtoReader.NoteObject((object)trapInfo, source);
+            ProtoReader.NoteObject(trapInfo, source);
             e = trapInfo;
         }
         return e;
@@ -763,16 +756,16 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         WeaponMessage.CGWeaponLevelUp weaponLevelUp = new WeaponMessage.CGWeaponLevelUp();
-                        ProtoReader.NoteObject((object)weaponLevelUp, source);
+                        ProtoReader.NoteObject(weaponLevelUp, source);
                         e = weaponLevelUp;
                     }
-                    source.AppendExtensionData((IExtensible)e);
+                    source.AppendExtensionData(e);
                     break;
                 case 1:
                     if (e == null)
                     {
                         WeaponMessage.CGWeaponLevelUp weaponLevelUp = new WeaponMessage.CGWeaponLevelUp();
-                        ProtoReader.NoteObject((object)weaponLevelUp, source);
+                        ProtoReader.NoteObject(weaponLevelUp, source);
                         e = weaponLevelUp;
                     }
                     e.weaponId = source.ReadInt32();
@@ -781,7 +774,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
                     if (e == null)
                     {
                         WeaponMessage.CGWeaponLevelUp weaponLevelUp = new WeaponMessage.CGWeaponLevelUp();
-                        ProtoReader.NoteObject((object)weaponLevelUp, source);
+                        ProtoReader.NoteObject(weaponLevelUp, source);
                         e = weaponLevelUp;
                     }
                     e.type = source.ReadInt32();
@@ -790,7 +783,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
         if (e == null)
         {
             WeaponMessage.CGWeaponLevelUp weaponLevelUp = new WeaponMessage.CGWeaponLevelUp();
-            ProtoReader.NoteObject((object)weaponLevelUp, source);
+            ProtoReader.NoteObject(weaponLevelUp, source);
             e = weaponLevelUp;
         }
         return e;

@@ -4,10 +4,10 @@ using System;
 using System.Collections.Generic;
 public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 	protected override int GetKeyImpl(Type type) {
-		int num;
+		int key;
 		// Types not in knownTypes give -1.
-		if (knownTypes.TryGetValue(type, out num)) {
-			return num;
+		if (knownTypes.TryGetValue(type, out key)) {
+			return key;
 		}
 		return -1;
 	}
@@ -663,8 +663,8 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(global::WeaponMessage.GCWeaponLevelUpResult obj, ProtoWriter dest) {
 		// Only the exact type is accepted. A subclass throws rather than being written without its
 		// extra members.
-		if (((object)((object)obj)).GetType() != typeof(global::WeaponMessage.GCWeaponLevelUpResult)) {
-			ThrowUnexpectedSubtype(typeof(global::WeaponMessage.GCWeaponLevelUpResult), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::WeaponMessage.GCWeaponLevelUpResult)) {
+			ThrowUnexpectedSubtype(typeof(global::WeaponMessage.GCWeaponLevelUpResult), obj.GetType());
 		}
 		int result = obj.result;
 		// Zero is never written, and reading leaves a missing field at 0, so zero still
@@ -684,17 +684,17 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			// WireType.String is length-delimited. The token lets the writer fill in the
 			// sub-message length once it is written.
-			SubItemToken token = ProtoWriter.StartSubItem((object)weaponLevel, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(weaponLevel, dest);
 			Write(weaponLevel, dest);
-			ProtoWriter.EndSubItem((SubItemToken)token, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		// Unknown fields kept from an earlier read are written after the known ones.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static void Write(global::WeaponMessage.WeaponLevel obj, ProtoWriter dest) {
-		if (((object)((object)obj)).GetType() != typeof(global::WeaponMessage.WeaponLevel)) {
-			ThrowUnexpectedSubtype(typeof(global::WeaponMessage.WeaponLevel), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::WeaponMessage.WeaponLevel)) {
+			ThrowUnexpectedSubtype(typeof(global::WeaponMessage.WeaponLevel), obj.GetType());
 		}
 		int weaponId = obj.weaponId;
 		if (weaponId != 0) {
@@ -721,7 +721,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(totalExp, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static global::WeaponMessage.GCPushWeaponLevel Read(global::WeaponMessage.GCPushWeaponLevel obj, ProtoReader source) {
@@ -733,7 +733,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 				// reader before its fields are filled.
 				if (obj == null) {
 					global::WeaponMessage.GCPushWeaponLevel created = new global::WeaponMessage.GCPushWeaponLevel();
-					ProtoReader.NoteObject((object)created, source);
+					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
 				List<global::WeaponMessage.WeaponLevel> weaponLevels = obj.weaponLevels;
@@ -744,29 +744,28 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 				// Consecutive field-1 headers are consumed here. TryReadFieldHeader returns false
 				// and leaves the header unread once a different field follows.
 				do {
-					List<global::WeaponMessage.WeaponLevel> list = weaponLevels;
 					// Each entry is length-delimited. StartSubItem and EndSubItem bound the inner
 					// read so it stops at that entry's end.
-					SubItemToken token = ProtoReader.StartSubItem((ProtoReader)source);
+					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Passing null makes every list entry a separate new WeaponLevel instead of
 					// merging entries into one.
 					global::WeaponMessage.WeaponLevel value = Read((global::WeaponMessage.WeaponLevel)null, source);
-					ProtoReader.EndSubItem((SubItemToken)token, (ProtoReader)source);
-					list.Add(value);
+					ProtoReader.EndSubItem(token, source);
+					weaponLevels.Add(value);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 			} else {
 				if (obj == null) {
 					global::WeaponMessage.GCPushWeaponLevel created = new global::WeaponMessage.GCPushWeaponLevel();
-					ProtoReader.NoteObject((object)created, source);
+					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null) {
 			global::WeaponMessage.GCPushWeaponLevel emptyObj = new global::WeaponMessage.GCPushWeaponLevel();
-			ProtoReader.NoteObject((object)emptyObj, source);
+			ProtoReader.NoteObject(emptyObj, source);
 			obj = emptyObj;
 		}
 		return obj;
@@ -779,7 +778,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 			case 1:
 				if (obj == null) {
 					global::WeaponMessage.GCWeaponLevelUpResult created = new global::WeaponMessage.GCWeaponLevelUpResult();
-					ProtoReader.NoteObject((object)created, source);
+					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
 				obj.result = source.ReadInt32();
@@ -787,7 +786,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 			case 2:
 				if (obj == null) {
 					global::WeaponMessage.GCWeaponLevelUpResult created = new global::WeaponMessage.GCWeaponLevelUpResult();
-					ProtoReader.NoteObject((object)created, source);
+					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
 				obj.errorCode = source.ReadInt32();
@@ -795,18 +794,17 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 			case 3:
 				if (obj == null) {
 					global::WeaponMessage.GCWeaponLevelUpResult created = new global::WeaponMessage.GCWeaponLevelUpResult();
-					ProtoReader.NoteObject((object)created, source);
+					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
 				{
 					global::WeaponMessage.WeaponLevel weaponLevel = obj.weaponLevel;
-					SubItemToken token = ProtoReader.StartSubItem((ProtoReader)source);
+					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Passing the current weaponLevel means a repeated field 3 merges into the
 					// existing record rather than replacing it. A later scalar value overwrites an
 					// earlier one.
-					global::WeaponMessage.WeaponLevel weaponLevel2 = Read(weaponLevel, source);
-					ProtoReader.EndSubItem((SubItemToken)token, (ProtoReader)source);
-					global::WeaponMessage.WeaponLevel value = weaponLevel2;
+					global::WeaponMessage.WeaponLevel value = Read(weaponLevel, source);
+					ProtoReader.EndSubItem(token, source);
 					if (value != null) {
 						obj.weaponLevel = value;
 					}
@@ -815,19 +813,19 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 			default:
 				if (obj == null) {
 					global::WeaponMessage.GCWeaponLevelUpResult created = new global::WeaponMessage.GCWeaponLevelUpResult();
-					ProtoReader.NoteObject((object)created, source);
+					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
 				// Unrecognised field numbers are kept as extension data instead of being dropped,
 				// so a later write emits them again.
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 		}
 		// Input with no fields still returns a new empty message, never null.
 		if (obj == null) {
 			global::WeaponMessage.GCWeaponLevelUpResult emptyObj = new global::WeaponMessage.GCWeaponLevelUpResult();
-			ProtoReader.NoteObject((object)emptyObj, source);
+			ProtoReader.NoteObject(emptyObj, source);
 			obj = emptyObj;
 		}
 		return obj;
@@ -840,7 +838,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 			case 1:
 				if (obj == null) {
 					global::WeaponMessage.WeaponLevel created = new global::WeaponMessage.WeaponLevel();
-					ProtoReader.NoteObject((object)created, source);
+					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
 				obj.weaponId = source.ReadInt32();
@@ -848,7 +846,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 			case 2:
 				if (obj == null) {
 					global::WeaponMessage.WeaponLevel created = new global::WeaponMessage.WeaponLevel();
-					ProtoReader.NoteObject((object)created, source);
+					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
 				obj.type = source.ReadInt32();
@@ -856,7 +854,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 			case 3:
 				if (obj == null) {
 					global::WeaponMessage.WeaponLevel created = new global::WeaponMessage.WeaponLevel();
-					ProtoReader.NoteObject((object)created, source);
+					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
 				obj.level = source.ReadInt32();
@@ -864,7 +862,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 			case 4:
 				if (obj == null) {
 					global::WeaponMessage.WeaponLevel created = new global::WeaponMessage.WeaponLevel();
-					ProtoReader.NoteObject((object)created, source);
+					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
 				obj.exp = source.ReadInt32();
@@ -872,7 +870,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 			case 5:
 				if (obj == null) {
 					global::WeaponMessage.WeaponLevel created = new global::WeaponMessage.WeaponLevel();
-					ProtoReader.NoteObject((object)created, source);
+					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
 				obj.totalExp = source.ReadInt32();
@@ -880,16 +878,16 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 			default:
 				if (obj == null) {
 					global::WeaponMessage.WeaponLevel created = new global::WeaponMessage.WeaponLevel();
-					ProtoReader.NoteObject((object)created, source);
+					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 		}
 		if (obj == null) {
 			global::WeaponMessage.WeaponLevel emptyObj = new global::WeaponMessage.WeaponLevel();
-			ProtoReader.NoteObject((object)emptyObj, source);
+			ProtoReader.NoteObject(emptyObj, source);
 			obj = emptyObj;
 		}
 		return obj;

@@ -11,20 +11,20 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         // if not the exact type, all bets are off
         if(instance.GetType() != typeof(InnerMessage.BulluteInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InnerMessage.BulluteInfo), instance.GetType());
         {
-            int val = (int)instance.templateID;
+            int val = instance.templateID;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
-            int val = (int)instance.num;
+            int val = instance.num;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads one BulluteInfo from the current message or sub-message. A non-null instance is merged
@@ -56,7 +56,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
                     // Field numbers not listed above are copied raw into the instance's extension
                     // data. They are not dropped, so Write can send them on again through
                     // AppendExtensionData.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         // Reached when the stream held no fields at all. This guarantees callers always get an
@@ -76,7 +76,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         {
             // Zero is never written, because proto3-style readers treat a missing field as zero. A
             // packetId of 0 therefore round-trips as 0 but costs no bytes.
-            int val = (int)instance.packetId;
+            int val = instance.packetId;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -87,7 +87,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             // Both null and the empty string are skipped. After a round trip, a null requestMsg
             // can come back as whatever the target instance already held, usually its default. The
             // two values cannot be told apart on the wire.
-            if (val != null && val != (string)"") {
+            if (val != null && val != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
@@ -95,7 +95,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         // Unknown fields kept by Read are written last, after all known fields. Their field
         // numbers must not clash with 1 and 2, or a reader would see duplicates and keep the last
         // one.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static InnerMessage.CGRequestMsg Read(InnerMessage.CGRequestMsg instance, ProtoBuf.ProtoReader source)
     {
@@ -115,7 +115,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if(instance == null) { instance = new InnerMessage.CGRequestMsg(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         if(instance == null) { instance = new InnerMessage.CGRequestMsg(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -126,21 +126,21 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         // if not the exact type, all bets are off
         if(instance.GetType() != typeof(InnerMessage.DoorInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InnerMessage.DoorInfo), instance.GetType());
         {
-            int val = (int)instance.doorId;
+            int val = instance.doorId;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
-            int val = (int)instance.floor;
+            int val = instance.floor;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
-            int val = (int)instance.state;
+            int val = instance.state;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -148,7 +148,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         }
         {
             string val = instance.modelId;
-            if (val != null && val != (string)"") {
+            if (val != null && val != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
@@ -169,13 +169,13 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             // Float fields use Fixed32, so each one takes 4 bytes plus its header whatever its
             // value. A rotaY of 0.0 is skipped. Negative zero also compares equal to
             // default(float), so it is skipped too and reads back as positive zero.
-            float val = (float)instance.rotaY;
+            float val = instance.rotaY;
             if (val != default(float)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, dest);
                 ProtoBuf.ProtoWriter.WriteSingle(val, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static InnerMessage.DoorInfo Read(InnerMessage.DoorInfo instance, ProtoBuf.ProtoReader source)
     {
@@ -218,7 +218,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if(instance == null) { instance = new InnerMessage.DoorInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         if(instance == null) { instance = new InnerMessage.DoorInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -232,14 +232,14 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             // A long written with WriteInt64 as a varint takes up to 10 bytes. Any negative guid
             // uses all 10 because of two's-complement sign extension, for example -1 takes 10
             // bytes.
-            long val = (long)instance.guid;
+            long val = instance.guid;
             if (val != default(long)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         {
-            int val = (int)instance.templateId;
+            int val = instance.templateId;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -269,13 +269,13 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         {
             // The field name type is used as it stands. Zero is omitted like every other int, so a
             // type value of 0 cannot be distinguished from an unset field.
-            int val = (int)instance.type;
+            int val = instance.type;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static InnerMessage.DropEquip Read(InnerMessage.DropEquip instance, ProtoBuf.ProtoReader source)
     {
@@ -314,7 +314,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if(instance == null) { instance = new InnerMessage.DropEquip(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         if(instance == null) { instance = new InnerMessage.DropEquip(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -325,21 +325,21 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         // if not the exact type, all bets are off
         if(instance.GetType() != typeof(InnerMessage.DropInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InnerMessage.DropInfo), instance.GetType());
         {
-            int val = (int)instance.type;
+            int val = instance.type;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
-            int val = (int)instance.templateID;
+            int val = instance.templateID;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
-            int val = (int)instance.num;
+            int val = instance.num;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -348,20 +348,20 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         {
             // playerID is a 64-bit value written as a plain varint. Small positive IDs stay short,
             // for example 300 takes 2 bytes.
-            long val = (long)instance.playerID;
+            long val = instance.playerID;
             if (val != default(long)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         {
-            int val = (int)instance.trapId;
+            int val = instance.trapId;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static InnerMessage.DropInfo Read(InnerMessage.DropInfo instance, ProtoBuf.ProtoReader source)
     {
@@ -390,7 +390,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if(instance == null) { instance = new InnerMessage.DropInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         if(instance == null) { instance = new InnerMessage.DropInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -403,14 +403,14 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         {
             // The guid is field 1 here as in DropEquip. The receiving type decides how it is read,
             // because the wire form holds no type name.
-            long val = (long)instance.guid;
+            long val = instance.guid;
             if (val != default(long)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         {
-            int val = (int)instance.fashionID;
+            int val = instance.fashionID;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -419,13 +419,13 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         {
             // A fashionCount of 0 is never sent. A reader merging into an existing FashionInfo
             // therefore keeps its old count instead of resetting it to zero.
-            int val = (int)instance.fashionCount;
+            int val = instance.fashionCount;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static InnerMessage.FashionInfo Read(InnerMessage.FashionInfo instance, ProtoBuf.ProtoReader source)
     {
@@ -446,7 +446,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if(instance == null) { instance = new InnerMessage.FashionInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         if(instance == null) { instance = new InnerMessage.FashionInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -459,20 +459,20 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         {
             // Field numbers here must match the peer's schema exactly. Renumbering floor or num
             // would make older readers file them under extension data.
-            int val = (int)instance.floor;
+            int val = instance.floor;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
-            int val = (int)instance.num;
+            int val = instance.num;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static InnerMessage.FloorItemNum Read(InnerMessage.FloorItemNum instance, ProtoBuf.ProtoReader source)
     {
@@ -489,7 +489,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if(instance == null) { instance = new InnerMessage.FloorItemNum(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         if(instance == null) { instance = new InnerMessage.FloorItemNum(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -520,7 +520,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static InnerMessage.FlyPathInfo Read(InnerMessage.FlyPathInfo instance, ProtoBuf.ProtoReader source)
     {
@@ -545,7 +545,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if(instance == null) { instance = new InnerMessage.FlyPathInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         if(instance == null) { instance = new InnerMessage.FlyPathInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -556,14 +556,14 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         // if not the exact type, all bets are off
         if(instance.GetType() != typeof(InnerMessage.FriendInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InnerMessage.FriendInfo), instance.GetType());
         {
-            long val = (long)instance.playerId;
+            long val = instance.playerId;
             if (val != default(long)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         {
-            int val = (int)instance.level;
+            int val = instance.level;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -573,20 +573,20 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             // Both name and cardContent follow the string rule: null or empty means the field is
             // omitted. WriteString encodes the text as UTF-8 with a length prefix.
             string val = instance.name;
-            if (val != null && val != (string)"") {
+            if (val != null && val != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
         }
         {
-            int val = (int)instance.headPhoto;
+            int val = instance.headPhoto;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
-            int val = (int)instance.sex;
+            int val = instance.sex;
             if (val != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -595,7 +595,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         {
             // A bool is sent as a one-byte varint and only when it is true. false is the default
             // and is never written.
-            bool val = (bool)instance.vip;
+            bool val = instance.vip;
             if (val != default(bool)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
@@ -604,7 +604,7 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         {
             // loginTime goes out as a signed 64-bit varint whose meaning is set by the peer. A
             // value of 0 is not sent.
-            long val = (long)instance.loginTime;
+            long val = instance.loginTime;
             if (val != default(long)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -612,11 +612,11 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
         }
         {
             string val = instance.cardContent;
-            if (val != null && val != (string)"") {
+            if (val != null && val != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

@@ -89,7 +89,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
           if (value == null) {InnerMessage.FriendInfo __newValue = new InnerMessage.FriendInfo(); ProtoBuf.ProtoReader.NoteObject(__newValue, source); value = __newValue;}
           // Unknown field numbers are kept on the object through IExtensible, so a later Write can
           // send them on unchanged.
-          source.AppendExtensionData((ProtoBuf.IExtensible)value);
+          source.AppendExtensionData(value);
           break;
         }
       }
@@ -136,7 +136,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
 
     // Extension data goes last, after the known fields. Readers accept fields in any order, so
     // this only fixes the byte layout.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value,  dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value,  dest);
   }
 
   /// <summary>
@@ -170,7 +170,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
         default:
         {
           if (value == null) {InnerMessage.GCBroadcastInfo __newValue = new InnerMessage.GCBroadcastInfo(); ProtoBuf.ProtoReader.NoteObject(__newValue, source); value = __newValue;}
-          source.AppendExtensionData((ProtoBuf.IExtensible)value);
+          source.AppendExtensionData(value);
           break;
         }
       }
@@ -207,7 +207,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteString( resultMsg,  dest);
     }
 
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value,  dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value,  dest);
   }
 
   /// <summary>
@@ -241,7 +241,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
         default:
         {
           if (value == null) {InnerMessage.GCResponse __newValue = new InnerMessage.GCResponse(); ProtoBuf.ProtoReader.NoteObject(__newValue, source); value = __newValue;}
-          source.AppendExtensionData((ProtoBuf.IExtensible)value);
+          source.AppendExtensionData(value);
           break;
         }
       }
@@ -284,7 +284,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteInt32( num,  dest);
     }
 
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value,  dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value,  dest);
   }
 
   /// <summary>
@@ -322,7 +322,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
         default:
         {
           if (value == null) {InnerMessage.GoodsInfo __newValue = new InnerMessage.GoodsInfo(); ProtoBuf.ProtoReader.NoteObject(__newValue, source); value = __newValue;}
-          source.AppendExtensionData((ProtoBuf.IExtensible)value);
+          source.AppendExtensionData(value);
           break;
         }
       }
@@ -397,7 +397,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
       }
     }
 
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value,  dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value,  dest);
   }
 
   /// <summary>
@@ -461,7 +461,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
         default:
         {
           if (value == null) {InnerMessage.GrenadeInfo __newValue = new InnerMessage.GrenadeInfo(); ProtoBuf.ProtoReader.NoteObject(__newValue, source); value = __newValue;}
-          source.AppendExtensionData((ProtoBuf.IExtensible)value);
+          source.AppendExtensionData(value);
           break;
         }
       }
@@ -494,7 +494,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteInt32( status,  dest);
     }
 
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value,  dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value,  dest);
   }
 
   /// <summary>
@@ -526,7 +526,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
         default:
         {
           if (value == null) {InnerMessage.GuideMarkInfo __newValue = new InnerMessage.GuideMarkInfo(); ProtoBuf.ProtoReader.NoteObject(__newValue, source); value = __newValue;}
-          source.AppendExtensionData((ProtoBuf.IExtensible)value);
+          source.AppendExtensionData(value);
           break;
         }
       }
@@ -623,7 +623,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteInt32( status,  dest);
     }
 
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value,  dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value,  dest);
   }
 
   /// <summary>
@@ -715,7 +715,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
         default:
         {
           if (value == null) {InnerMessage.MailInfo __newValue = new InnerMessage.MailInfo(); ProtoBuf.ProtoReader.NoteObject(__newValue, source); value = __newValue;}
-          source.AppendExtensionData((ProtoBuf.IExtensible)value);
+          source.AppendExtensionData(value);
           break;
         }
       }
@@ -844,6 +844,6 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     }
 
     // Unknown fields that an earlier read kept are re-emitted after field 16.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value,  dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value,  dest);
   }
 }

@@ -11,7 +11,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
     private static void Write(MultiplayerMessage.GCMultiBattleMatchConfirmResult message, ProtoWriter writer) {
         // Only the exact type is accepted. A derived instance would silently lose its extra
         // members, so it is rejected with an exception rather than written in the base shape.
-        if ((Object)message.GetType() != typeof(MultiplayerMessage.GCMultiBattleMatchConfirmResult)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCMultiBattleMatchConfirmResult), message.GetType());
+        if (message.GetType() != typeof(MultiplayerMessage.GCMultiBattleMatchConfirmResult)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCMultiBattleMatchConfirmResult), message.GetType());
         Int32 result = message.result;
         if (result != 0) {
             // The header byte is (field << 3) | wire type, here (1 << 3) | 0 = 0x08. Field numbers
@@ -96,7 +96,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
     /// Single-field message: a zero result encodes as an empty body.
     /// </summary>
     private static void Write(MultiplayerMessage.GCMultiBattleMatchResult message, ProtoWriter writer) {
-        if ((Object)message.GetType() != typeof(MultiplayerMessage.GCMultiBattleMatchResult)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCMultiBattleMatchResult), message.GetType());
+        if (message.GetType() != typeof(MultiplayerMessage.GCMultiBattleMatchResult)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCMultiBattleMatchResult), message.GetType());
         Int32 result = message.result;
         if (result != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -137,7 +137,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
     /// Same field layout as the match confirm result: result = 1, playerId = 2, type = 3.
     /// </summary>
     private static void Write(MultiplayerMessage.GCMultiBattleReadyResult message, ProtoWriter writer) {
-        if ((Object)message.GetType() != typeof(MultiplayerMessage.GCMultiBattleReadyResult)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCMultiBattleReadyResult), message.GetType());
+        if (message.GetType() != typeof(MultiplayerMessage.GCMultiBattleReadyResult)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCMultiBattleReadyResult), message.GetType());
         Int32 result = message.result;
         if (result != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -201,7 +201,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
     }
 
     private static void Write(MultiplayerMessage.GCPushAcceptMultiBattleInvite message, ProtoWriter writer) {
-        if ((Object)message.GetType() != typeof(MultiplayerMessage.GCPushAcceptMultiBattleInvite)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushAcceptMultiBattleInvite), message.GetType());
+        if (message.GetType() != typeof(MultiplayerMessage.GCPushAcceptMultiBattleInvite)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushAcceptMultiBattleInvite), message.GetType());
         Int64 playerId = message.playerId;
         if (playerId != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -273,7 +273,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
     }
 
     private static void Write(MultiplayerMessage.GCPushBeRemoveFriend message, ProtoWriter writer) {
-        if ((Object)message.GetType() != typeof(MultiplayerMessage.GCPushBeRemoveFriend)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushBeRemoveFriend), message.GetType());
+        if (message.GetType() != typeof(MultiplayerMessage.GCPushBeRemoveFriend)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushBeRemoveFriend), message.GetType());
         Int64 playerId = message.playerId;
         if (playerId != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -314,7 +314,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
     /// Here type is field 1, not 3 as in the battle results. Each message has its own numbering.
     /// </summary>
     private static void Write(MultiplayerMessage.GCPushChangeTeamType message, ProtoWriter writer) {
-        if ((Object)message.GetType() != typeof(MultiplayerMessage.GCPushChangeTeamType)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushChangeTeamType), message.GetType());
+        if (message.GetType() != typeof(MultiplayerMessage.GCPushChangeTeamType)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushChangeTeamType), message.GetType());
         Int32 type = message.type;
         if (type != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -352,7 +352,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
     }
 
     private static void Write(MultiplayerMessage.GCPushFriendDetailedInfo message, ProtoWriter writer) {
-        if ((Object)message.GetType() != typeof(MultiplayerMessage.GCPushFriendDetailedInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushFriendDetailedInfo), message.GetType());
+        if (message.GetType() != typeof(MultiplayerMessage.GCPushFriendDetailedInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushFriendDetailedInfo), message.GetType());
         // A null friend record is omitted. A non-null but empty record is still written as a
         // zero-length sub-message, so its presence survives the round trip.
         InnerMessage.FriendInfo friendInfo = message.friendInfo;
@@ -430,7 +430,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
     /// and an empty list both write no entries, so the reader cannot tell them apart.
     /// </summary>
     private static void Write(MultiplayerMessage.GCPushFriends message, ProtoWriter writer) {
-        if ((Object)message.GetType() != typeof(MultiplayerMessage.GCPushFriends)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushFriends), message.GetType());
+        if (message.GetType() != typeof(MultiplayerMessage.GCPushFriends)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushFriends), message.GetType());
         List<InnerMessage.FriendInfo> friendsInfo = message.friendsInfo;
         if (friendsInfo != null) {
             foreach (InnerMessage.FriendInfo friend in friendsInfo) {
@@ -487,7 +487,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
     /// Four scalar fields. Here type is field 4, following time at 3.
     /// </summary>
     private static void Write(MultiplayerMessage.GCPushInviteMultiBattle message, ProtoWriter writer) {
-        if ((Object)message.GetType() != typeof(MultiplayerMessage.GCPushInviteMultiBattle)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushInviteMultiBattle), message.GetType());
+        if (message.GetType() != typeof(MultiplayerMessage.GCPushInviteMultiBattle)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushInviteMultiBattle), message.GetType());
         Int64 playerId = message.playerId;
         if (playerId != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -569,7 +569,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
     /// by index.
     /// </summary>
     private static void Write(MultiplayerMessage.GCPushMemberChange message, ProtoWriter writer) {
-        if ((Object)message.GetType() != typeof(MultiplayerMessage.GCPushMemberChange)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushMemberChange), message.GetType());
+        if (message.GetType() != typeof(MultiplayerMessage.GCPushMemberChange)) TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushMemberChange), message.GetType());
         Int32 type = message.type;
         if (type != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

@@ -201,12 +201,12 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 5:
                     if(instance == null) { instance = new InnerMessage.DoorInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    {object tp = instance.position;
+                    {
                     // StartSubItem limits the reader to the length prefix of this entry.
                     // EndSubItem checks that the nested Read used exactly that many bytes, and a
                     // mismatch throws instead of misaligning the following fields.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    InnerMessage.Position3D val = Read((InnerMessage.Position3D)tp, source);
+                    InnerMessage.Position3D val = Read(instance.position, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // Read on a nested message always returns an object, so in practice this
                     // assigns every time. For a fresh instance that means a new Position3D.
@@ -292,19 +292,17 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 3:
                     if(instance == null) { instance = new InnerMessage.DropEquip(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    {object tp = instance.pos;
+                    {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    // The cast stays valid even when tp is null, because a null object casts to
-                    // any reference type and Read then creates a new Vector3Info.
-                    InnerMessage.Vector3Info val = Read((InnerMessage.Vector3Info)tp, source);
+                    InnerMessage.Vector3Info val = Read(instance.pos, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (val != null) instance.pos = val;}
                     continue;
                 case 4:
                     if(instance == null) { instance = new InnerMessage.DropEquip(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    {object tp = instance.dirPos;
+                    {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    InnerMessage.Vector3Info val = Read((InnerMessage.Vector3Info)tp, source);
+                    InnerMessage.Vector3Info val = Read(instance.dirPos, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (val != null) instance.dirPos = val;}
                     continue;
@@ -529,17 +527,17 @@ sealed public partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1:
                     if(instance == null) { instance = new InnerMessage.FlyPathInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    {object tp = instance.pos;
+                    {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    InnerMessage.Vector3Info val = Read((InnerMessage.Vector3Info)tp, source);
+                    InnerMessage.Vector3Info val = Read(instance.pos, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (val != null) instance.pos = val;}
                     continue;
                 case 2:
                     if(instance == null) { instance = new InnerMessage.FlyPathInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    {object tp = instance.vec;
+                    {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    InnerMessage.Vector3Info val = Read((InnerMessage.Vector3Info)tp, source);
+                    InnerMessage.Vector3Info val = Read(instance.vec, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (val != null) instance.vec = val;}
                     continue;
